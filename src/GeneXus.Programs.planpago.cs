@@ -2,8 +2,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
-using GeneXus.Mock.Aspx;
-using GeneXus.Mock.Web;
 using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;

@@ -17,7 +17,6 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs {
 	public partial class planpago : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -1,0 +1,48 @@
+CREATE TABLE [PlanPago] (
+  [PlanPagoId] INTEGER PRIMARY KEY AUTOINCREMENT,
+  [PlanPagoCantidadCuotas] SMALLINT NOT NULL,
+  [PlanPagoFecha] DATETIME NOT NULL,
+  [PlanPagoDiaVencimientoMes] SMALLINT NOT NULL,
+  [PlanPagoPrimerVencimiento] DATETIME NOT NULL,
+  [FormaPagoPlanCodigo] VARCHAR(10) NULL,
+  [PlanPagoInteresTotal] DECIMAL(19,4) NOT NULL,
+  [PlanPagoMontoFinal] DECIMAL(19,4) NOT NULL,
+  [PlanPagoEstado] SMALLINT NOT NULL,
+  [MonedaPlanPagoCodigo] VARCHAR(10) NOT NULL,
+  [PlanPagoDocumentado] SMALLINT NOT NULL,
+  [PlanPagoDocumentadoFolio] VARCHAR(40) NOT NULL,
+  [PlanPagoEstadoAutorizacion] SMALLINT NOT NULL,
+  [PlanPagoTasaInteres] DECIMAL(10,4) NOT NULL,
+  [PlanPagoMonto] DECIMAL(19,4) NOT NULL,
+  [PlanPagoFolio] VARCHAR(40) NOT NULL,
+  [PlanPagoVigenciaDesde] DATETIME NOT NULL,
+  [PlanPagoVigenciaHasta] DATETIME NOT NULL,
+  [PlanPagoAfectoExento] SMALLINT NOT NULL,
+  [PlanPagoPeriodoAnio] SMALLINT NULL,
+  [PlanPagoPeriodoMes] SMALLINT NULL,
+  [PlanPagoFechaDocumentado] DATETIME NOT NULL,
+  [PlanPagoIVA] DECIMAL(19,4) NOT NULL,
+  [ContratanteId] DECIMAL(10,0) NOT NULL,
+  [EntidadFacturarId] DECIMAL(10,0) NULL,
+  [DeudorId] DECIMAL(10,0) NULL,
+  [PlanPagoUsuarioEdicion] VARCHAR(200) NULL,
+  [PlanPagoUltimaModificacion] DATETIME NOT NULL,
+  [PlanPagoEsConsolidado] SMALLINT NOT NULL,
+  [PlanPagoFolioRepactacion] VARCHAR(40) NULL,
+  [DocumentarHra] CHAR(8) NULL,
+  [DocumentarFch] DATETIME NULL,
+  [DocumentarUsr] VARCHAR(40) NULL,
+  [PlanPagoHraCreacion] CHAR(8) NULL,
+  [PlanPagoFchCreacion] DATETIME NULL,
+  [PlanPagoUsrCreacion] VARCHAR(40) NULL
+);
+CREATE TABLE [PlanPagoDetalle] (
+  [PlanPagoId] DECIMAL(10,0) NOT NULL,
+  [PlanPagoCuota] SMALLINT NOT NULL,
+  PRIMARY KEY ([PlanPagoId], [PlanPagoCuota])
+);
+CREATE TABLE [PlanPagoItem] (
+  [PlanPagoId] DECIMAL(10,0) NOT NULL,
+  [PolizaItemHistoricoId] DECIMAL(10,0) NOT NULL,
+  PRIMARY KEY ([PlanPagoId], [PolizaItemHistoricoId])
+);
