@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 		{
 		}
 
-		public String getDataStoreName( )
+		public virtual String getDataStoreName( )
 		{
 			return "Default";
 		}

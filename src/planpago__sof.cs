@@ -1,30 +1,12 @@
 using System;
-using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The data store "SOF" of the page, which it commits with the others and runs no cursor on.
 	/// </summary>
-	public class planpago__sof : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
+	public class planpago__sof : planpago__default
 	{
-		public ICursor[] getCursors()
-		{
-			return new Cursor[] {};
-		}
-
-		public void getResults( int cursor ,
-									 IFieldGetter rslt ,
-									 Object[] buf )
-		{
-		}
-
-		public void setParameters( int cursor ,
-										IFieldSetter stmt ,
-										Object[] parms )
-		{
-		}
-
-		public String getDataStoreName( )
+		public override String getDataStoreName( )
 		{
 			return "SOF";
 		}

@@ -271,7 +271,6 @@ namespace GeneXus.Data.NTier.ADO
    /// <summary>A statement and its parameters, each {name, SqlDbType, length, decimals}.</summary>
    public class CursorDef
    {
-      public string Name;
       public string Sql;
       public Object[] Parms;
 
@@ -281,7 +280,6 @@ namespace GeneXus.Data.NTier.ADO
 
       public CursorDef( string name, string sql, GxErrorMask mask, Object[] parms )
       {
-         Name = name;
          Sql = sql;
          Parms = parms;
       }

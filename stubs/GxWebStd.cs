@@ -53,20 +53,21 @@ namespace GeneXus.Utils
          }
       }
 
-      public static void gx_label_element( GxContext context, string controlName, string caption )
+      /// <summary>A one-line input with its label; numbers are aligned "right", as gxgral.js finds them.</summary>
+      public static void gx_single_line_edit( GxContext context, string name, string caption, string value, int length, string align, int enabled, string cssClass, string jsonclick )
       {
-         context.WriteHtmlText( "<label" + Attr( "for", controlName) + " class=\"AttributeLabel\">" + HttpUtility.HtmlEncode( caption) + "</label>");
+         context.WriteHtmlTextNl( Label( name, caption) + "<input type=\"text\"" + Attr( "id", name) + Attr( "name", name) + Attr( "value", value) + Attr( "maxlength", length.ToString( )) + Attr( "style", "text-align:" + align) + Attr( "class", cssClass) + OnClick( jsonclick) + Disabled( enabled) + "/></div>");
       }
 
-      /// <summary>A one-line input; numbers are aligned "right", as planpago.js finds them.</summary>
-      public static void gx_single_line_edit( GxContext context, string name, string value, int length, string align, int enabled, string cssClass, string jsonclick )
+      /// <summary>A multi-line input with its label.</summary>
+      public static void gx_html_textarea( GxContext context, string name, string caption, string value, int length, int rows, int enabled, string cssClass )
       {
-         context.WriteHtmlTextNl( "<input type=\"text\"" + Attr( "id", name) + Attr( "name", name) + Attr( "value", value) + Attr( "maxlength", length.ToString( )) + Attr( "style", "text-align:" + align) + Attr( "class", cssClass) + OnClick( jsonclick) + Disabled( enabled) + "/>");
+         context.WriteHtmlTextNl( Label( name, caption) + "<textarea" + Attr( "id", name) + Attr( "name", name) + Attr( "maxlength", length.ToString( )) + Attr( "rows", rows.ToString( )) + Attr( "class", cssClass) + Disabled( enabled) + ">" + HttpUtility.HtmlEncode( value) + "</textarea></div>");
       }
 
-      public static void gx_html_textarea( GxContext context, string name, string value, int length, int rows, int enabled, string cssClass )
+      static string Label( string name, string caption )
       {
-         context.WriteHtmlTextNl( "<textarea" + Attr( "id", name) + Attr( "name", name) + Attr( "maxlength", length.ToString( )) + Attr( "rows", rows.ToString( )) + Attr( "class", cssClass) + Disabled( enabled) + ">" + HttpUtility.HtmlEncode( value) + "</textarea>");
+         return "<div class=\"form-group\"><label" + Attr( "for", name) + " class=\"AttributeLabel\">" + HttpUtility.HtmlEncode( caption) + "</label>";
       }
 
       public static void gx_msg_list( GxContext context, msglist messages )

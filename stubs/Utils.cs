@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Configuration;
 
@@ -66,7 +67,7 @@ namespace GeneXus.Utils
       /// <summary>The number that text starts with, 0 when it starts with none.</summary>
       public static decimal Val( string text, string decimalPoint )
       {
-         System.Text.RegularExpressions.Match number = System.Text.RegularExpressions.Regex.Match( text ?? "", @"^\s*-?\d*(" + System.Text.RegularExpressions.Regex.Escape( decimalPoint) + @"\d+)?");
+         Match number = Regex.Match( text ?? "", @"^\s*-?\d*(" + Regex.Escape( decimalPoint) + @"\d+)?");
          decimal value;
          return Decimal.TryParse( number.Value.Replace( decimalPoint, "."), NumberStyles.Number, CultureInfo.InvariantCulture, out value) ? value : 0;
       }
