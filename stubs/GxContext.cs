@@ -49,6 +49,7 @@ namespace GeneXus.Application
          {"GXM_unexp", "Error inesperado"},
       };
 
+      /// <summary>The text of a message code, in Spanish like the page's own strings, whatever language is asked.</summary>
       public string GetMessage( string id, string language )
       {
          return GetMessage( id, new object[] {});

@@ -47,13 +47,10 @@ namespace PlanPago.Tests
             {
                if ( client.GetAsync( Url).Result.StatusCode == HttpStatusCode.OK ) return;
             }
-            catch ( AggregateException ) when ( DateTime.Now < end && ! server.HasExited )
+            catch ( AggregateException )
             {
             }
-            catch ( AggregateException e )
-            {
-               throw new Exception( "the page did not start:\n" + output, e);
-            }
+            if ( DateTime.Now > end || server.HasExited ) throw new Exception( "the page did not start:\n" + output);
          }
       }
 
