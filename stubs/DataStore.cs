@@ -45,14 +45,14 @@ namespace GeneXus.Data
          {
             if ( connection == null )
             {
-               string file = AppFile( WebConfigurationManager.AppSettings[name + ".File"]);
+               string file = GxContext.AppFile( WebConfigurationManager.AppSettings[name + ".File"]);
                bool isNew = ! File.Exists( file);
                Directory.CreateDirectory( Path.GetDirectoryName( file));
                connection = new SqliteConnection( "Data Source=" + file + ";Version=3");
                connection.Open( );
                if ( isNew )
                {
-                  using ( SqliteCommand schema = new SqliteCommand( File.ReadAllText( AppFile( WebConfigurationManager.AppSettings[name + ".Schema"])), connection) )
+                  using ( SqliteCommand schema = new SqliteCommand( File.ReadAllText( GxContext.AppFile( WebConfigurationManager.AppSettings[name + ".Schema"])), connection) )
                   {
                      schema.ExecuteNonQuery( );
                   }
@@ -64,11 +64,6 @@ namespace GeneXus.Data
             }
             return connection;
          }
-      }
-
-      static string AppFile( string path )
-      {
-         return Path.Combine( HttpRuntime.AppDomainAppPath, path);
       }
 
       public void Commit( )

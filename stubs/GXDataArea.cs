@@ -152,7 +152,7 @@ namespace GeneXus.Http
 
       protected void AddStyleSheetFile( string file, string query, bool flag )
       {
-         if ( File.Exists( Path.Combine( HttpRuntime.AppDomainAppPath, file)) )
+         if ( File.Exists( GxContext.AppFile( file)) )
          {
             context.WriteHtmlTextNl( "<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
          }

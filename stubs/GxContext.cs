@@ -55,6 +55,12 @@ namespace GeneXus.Application
          return GetMessage( id, new object[] {});
       }
 
+      /// <summary>The path of a file of the site, given relative to its folder.</summary>
+      public static string AppFile( string path )
+      {
+         return Path.Combine( HttpRuntime.AppDomainAppPath, path);
+      }
+
       public string GetMessage( string id, object[] args )
       {
          string text;
@@ -139,7 +145,7 @@ namespace GeneXus.Application
       /// <summary>Writes a script tag for a script that this site has; the two flags change nothing here.</summary>
       public void AddJavascriptSource( string file, string query, bool flag1, bool flag2 )
       {
-         if ( JsOutputEnabled && File.Exists( Path.Combine( HttpRuntime.AppDomainAppPath, file)) )
+         if ( JsOutputEnabled && File.Exists( AppFile( file)) )
          {
             WriteHtmlTextNl( "<script type=\"text/javascript\" src=\"" + file + query + "\"></script>");
          }

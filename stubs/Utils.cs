@@ -138,7 +138,7 @@ namespace GeneXus.Utils
    {
       public static void WriteLog( string text )
       {
-         File.AppendAllText( Path.Combine( HttpRuntime.AppDomainAppPath, WebConfigurationManager.AppSettings["LogFile"]), text + Environment.NewLine);
+         File.AppendAllText( GeneXus.Application.GxContext.AppFile( WebConfigurationManager.AppSettings["LogFile"]), text + Environment.NewLine);
       }
 
       public static void WriteLogRaw( string text, object value )
