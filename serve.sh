@@ -22,6 +22,10 @@ http {
   server {
     listen 127.0.0.1:$PORT;
     root $WEBROOT;
+    # The database, the log and the build are the site's own: nothing serves them.
+    location ~* ^/(App_Data|bin)/ {
+      return 404;
+    }
     location / {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

@@ -349,7 +349,8 @@ namespace GeneXus.Data.NTier.ADO
 
    /// <summary>
    /// Binds a value to the parameter of that number, kept as the cursor declares it: decimals
-   /// rounded to their scale, Char padded to its length, dates to the second.
+   /// rounded to their scale and bound as text with that many decimals, which keeps all their
+   /// digits, Char padded to its length, dates to the second.
    /// </summary>
    public class FieldSetter : IFieldSetter
    {
@@ -384,7 +385,8 @@ namespace GeneXus.Data.NTier.ADO
 
       public void SetParameter( int parameter, decimal value )
       {
-         Bind( parameter, Math.Round( value, (int)Parm( parameter)[3]));
+         int scale = (int)Parm( parameter)[3];
+         Bind( parameter, Math.Round( value, scale).ToString( "F" + scale, CultureInfo.InvariantCulture));
       }
 
       public void SetParameter( int parameter, string value )

@@ -112,6 +112,10 @@ namespace GeneXus.Http
          {
             return "";
          }
+         catch ( ArgumentException )
+         {
+            return "";
+         }
       }
 
       protected void disableOutput( )

@@ -139,6 +139,14 @@ namespace PlanPago.Tests
          return new Page( client.GetStringAsync( server.Url + query).Result);
       }
 
+      /// <summary>The answer to a GET of that path of the site, sent with those headers.</summary>
+      protected HttpResponseMessage Fetch( string path, params (string name, string value)[] headers )
+      {
+         HttpRequestMessage request = new HttpRequestMessage( HttpMethod.Get, server.Url.Replace( "planpago.aspx", path));
+         foreach ( var (name, value) in headers ) request.Headers.Add( name, value);
+         return client.SendAsync( request).Result;
+      }
+
       /// <summary>Posts the form with those fields changed, as pressing the button of that event does.</summary>
       protected Page Post( Page page, string evt, params (string name, string value)[] changes )
       {

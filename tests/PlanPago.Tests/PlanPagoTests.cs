@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text.Json;
 using Xunit;
 
@@ -20,6 +21,7 @@ namespace PlanPago.Tests
          Assert.StartsWith( "<textarea", page.Control( "PLANPAGO_PLANPAGOUSUARIOEDICION"));
          Assert.Contains( "data-gx-evt=\"EENTER\"", page.Control( "BTN_ENTER"));
          Assert.Contains( " disabled", page.Control( "BTN_DELETE"));
+         Assert.Equal( HttpStatusCode.OK, Fetch( "planpago.aspx", ("Cookie", "GX_SESSION_ID=a1b2c3d4")).StatusCode);
       }
    }
 
@@ -36,8 +38,10 @@ namespace PlanPago.Tests
          Assert.Equal( "", first.Value( "PLANPAGO_MONEDAPLANPAGOCODIGO"));
          NewPlan( 6, "USD");
          var rows = Sql( "SELECT PlanPagoId, PlanPagoCantidadCuotas, MonedaPlanPagoCodigo, PlanPagoInteresTotal, PlanPagoFecha, DocumentarFch, DocumentarHra FROM PlanPago ORDER BY PlanPagoId");
-         Assert.Equal( new object[] { "1", "12", "CLP", "1500.5", "2024-05-10 13:30:15", null, "10:30   " }, rows[0]);
+         Assert.Equal( new object[] { "1", "12", "CLP", "1500.5000", "2024-05-10 13:30:15", null, "10:30   " }, rows[0]);
          Assert.Equal( new object[] { "2", "6", "USD" }, rows[1].Take( 3));
+         Assert.Equal( HttpStatusCode.NotFound, Fetch( "App_Data/SC3.db").StatusCode);
+         Assert.Equal( HttpStatusCode.NotFound, Fetch( "bin/planpago.dll").StatusCode);
       }
 
       [Fact]
@@ -117,12 +121,12 @@ namespace PlanPago.Tests
       [Fact]
       public void ConfirmOnALoadedPlanSavesTheChangeAndKeepsTheOtherValues( )
       {
-         NewPlan( 12, "CLP", ("PLANPAGO_PLANPAGOINTERESTOTAL", "1500,1234"), ("PLANPAGO_PLANPAGOTASAINTERES", "2,75"), ("PLANPAGO_PLANPAGOFECHA", "10/05/2024 13:30:15"), ("PLANPAGO_DOCUMENTARHRA", "10:30"), ("PLANPAGO_PLANPAGOPERIODOANIO", "2024"));
+         NewPlan( 12, "CLP", ("PLANPAGO_PLANPAGOINTERESTOTAL", "1500,1234"), ("PLANPAGO_PLANPAGOTASAINTERES", "2,75"), ("PLANPAGO_PLANPAGOFECHA", "10/05/2024 13:30:15"), ("PLANPAGO_DOCUMENTARHRA", "10:30"), ("PLANPAGO_PLANPAGOPERIODOANIO", "2024"), ("PLANPAGO_PLANPAGOMONTO", "99999999999999,9999"));
          Page page = Post( Load( 1), "EENTER", ("PLANPAGO_PLANPAGOFOLIO", "F-7"));
          Assert.Contains( "Los datos se actualizaron correctamente", page.Messages);
          Assert.Equal( ("UPD", "F-7"), (page.Form["Mode"], page.Value( "PLANPAGO_PLANPAGOFOLIO")));
-         Assert.Equal( new object[] { "F-7", "12", "1500.1234", "2.75", "2024-05-10 13:30:15", "10:30   ", "2024", null, null },
-            Sql( "SELECT PlanPagoFolio, PlanPagoCantidadCuotas, PlanPagoInteresTotal, PlanPagoTasaInteres, PlanPagoFecha, DocumentarHra, PlanPagoPeriodoAnio, PlanPagoPeriodoMes, DocumentarFch FROM PlanPago")[0]);
+         Assert.Equal( new object[] { "F-7", "12", "1500.1234", "2.7500", "99999999999999.9999", "2024-05-10 13:30:15", "10:30   ", "2024", null, null },
+            Sql( "SELECT PlanPagoFolio, PlanPagoCantidadCuotas, PlanPagoInteresTotal, PlanPagoTasaInteres, PlanPagoMonto, PlanPagoFecha, DocumentarHra, PlanPagoPeriodoAnio, PlanPagoPeriodoMes, DocumentarFch FROM PlanPago")[0]);
       }
 
       [Fact]
