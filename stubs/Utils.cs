@@ -78,8 +78,9 @@ namespace GeneXus.Utils
       static readonly string[] dateFormats = { "d/M/yyyy H:m:s", "d/M/yyyy H:m", "d/M/yyyy" };
 
       /// <summary>
-      /// The posted text as a number, read with that decimal point and thousands separator: empty
-      /// is 0, and text that is not a number is -1, which no field of the page accepts.
+      /// The posted text as a number, read with that decimal point and thousands separator (none
+      /// after the decimal point): empty is 0, and text that is not a number is -1, which no field
+      /// of the page accepts.
       /// </summary>
       public decimal CToN( string text, string decimalPoint, string thousands )
       {
@@ -89,8 +90,8 @@ namespace GeneXus.Utils
             return 0;
          }
          decimal value;
-         plain = plain.Replace( thousands, "").Replace( decimalPoint, ".");
-         return Decimal.TryParse( plain, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out value) ? value : -1;
+         NumberFormatInfo format = new NumberFormatInfo { NumberDecimalSeparator = decimalPoint, NumberGroupSeparator = thousands };
+         return Decimal.TryParse( plain, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, format, out value) ? value : -1;
       }
 
       /// <summary>1 when the text is empty or a date, with or without its time, day first.</summary>

@@ -48,6 +48,7 @@ namespace PlanPago.Tests
       public void ABadNumberDateOrOldDateIsRefusedAndNothingIsStored( )
       {
          Assert.Contains( "Número no válido", Post( Get( ), "EENTER", ("PLANPAGO_PLANPAGOCANTIDADCUOTAS", "doce")).Messages);
+         Assert.Contains( "Número no válido", Post( Get( ), "EENTER", ("PLANPAGO_PLANPAGOMONTO", "1,500.50")).Messages);
          Assert.Contains( "Fecha u hora no válida en Plan Pago_Plan Pago Fecha", Post( Get( ), "EENTER", ("PLANPAGO_PLANPAGOFECHA", "31/02/2024")).Messages);
          Page old = Post( Get( ), "EENTER", ("PLANPAGO_PLANPAGOVIGENCIADESDE", "31/12/1752 23:59:59"));
          Assert.Contains( "Campo Plan Pago_Plan Pago Vigencia Desde fuera de rango", old.Messages);
