@@ -25,13 +25,13 @@ namespace GeneXus.Programs {
 				ZM0V36( 9) ;
 				RcdFound36 = 1;
 				A331PlanPago_PlanPagoId = T000V3_A331PlanPago_PlanPagoId[0];
-				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 				A416PlanPago_PlanPagoCantidadCuotas = T000V3_A416PlanPago_PlanPagoCantidadCuotas[0];
-				AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A416PlanPago_PlanPagoCantidadCuotas), 4, 0));
+				AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( A416PlanPago_PlanPagoCantidadCuotas, 4, 0));
 				A417PlanPago_PlanPagoFecha = T000V3_A417PlanPago_PlanPagoFecha[0];
 				AssignAttri("", false, "A417PlanPago_PlanPagoFecha", context.localUtil.TToC( A417PlanPago_PlanPagoFecha, 10, 8, 0, 3, "/", ":", " "));
 				A418PlanPago_PlanPagoDiaVencimientoMes = T000V3_A418PlanPago_PlanPagoDiaVencimientoMes[0];
-				AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A418PlanPago_PlanPagoDiaVencimientoMes), 4, 0));
+				AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A418PlanPago_PlanPagoDiaVencimientoMes, 4, 0));
 				A419PlanPago_PlanPagoPrimerVencimiento = T000V3_A419PlanPago_PlanPagoPrimerVencimiento[0];
 				AssignAttri("", false, "A419PlanPago_PlanPagoPrimerVencimiento", context.localUtil.TToC( A419PlanPago_PlanPagoPrimerVencimiento, 10, 8, 0, 3, "/", ":", " "));
 				A342PlanPago_FormaPagoPlanCodigo = T000V3_A342PlanPago_FormaPagoPlanCodigo[0];
@@ -42,15 +42,15 @@ namespace GeneXus.Programs {
 				A421PlanPago_PlanPagoMontoFinal = T000V3_A421PlanPago_PlanPagoMontoFinal[0];
 				AssignAttri("", false, "A421PlanPago_PlanPagoMontoFinal", StringUtil.LTrimStr( A421PlanPago_PlanPagoMontoFinal, 19, 4));
 				A422PlanPago_PlanPagoEstado = T000V3_A422PlanPago_PlanPagoEstado[0];
-				AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( (decimal)(A422PlanPago_PlanPagoEstado), 4, 0));
+				AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( A422PlanPago_PlanPagoEstado, 4, 0));
 				A341PlanPago_MonedaPlanPagoCodigo = T000V3_A341PlanPago_MonedaPlanPagoCodigo[0];
 				AssignAttri("", false, "A341PlanPago_MonedaPlanPagoCodigo", A341PlanPago_MonedaPlanPagoCodigo);
 				A423PlanPago_PlanPagoDocumentado = T000V3_A423PlanPago_PlanPagoDocumentado[0];
-				AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( (decimal)(A423PlanPago_PlanPagoDocumentado), 1, 0));
+				AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( A423PlanPago_PlanPagoDocumentado, 1, 0));
 				A424PlanPago_PlanPagoDocumentadoFolio = T000V3_A424PlanPago_PlanPagoDocumentadoFolio[0];
 				AssignAttri("", false, "A424PlanPago_PlanPagoDocumentadoFolio", A424PlanPago_PlanPagoDocumentadoFolio);
 				A425PlanPago_PlanPagoEstadoAutorizacion = T000V3_A425PlanPago_PlanPagoEstadoAutorizacion[0];
-				AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( (decimal)(A425PlanPago_PlanPagoEstadoAutorizacion), 4, 0));
+				AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( A425PlanPago_PlanPagoEstadoAutorizacion, 4, 0));
 				A426PlanPago_PlanPagoTasaInteres = T000V3_A426PlanPago_PlanPagoTasaInteres[0];
 				AssignAttri("", false, "A426PlanPago_PlanPagoTasaInteres", StringUtil.LTrimStr( A426PlanPago_PlanPagoTasaInteres, 10, 4));
 				A427PlanPago_PlanPagoMonto = T000V3_A427PlanPago_PlanPagoMonto[0];
@@ -62,32 +62,32 @@ namespace GeneXus.Programs {
 				A430PlanPago_PlanPagoVigenciaHasta = T000V3_A430PlanPago_PlanPagoVigenciaHasta[0];
 				AssignAttri("", false, "A430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( A430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 3, "/", ":", " "));
 				A431PlanPago_PlanPagoAfectoExento = T000V3_A431PlanPago_PlanPagoAfectoExento[0];
-				AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( (decimal)(A431PlanPago_PlanPagoAfectoExento), 4, 0));
+				AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( A431PlanPago_PlanPagoAfectoExento, 4, 0));
 				A432PlanPago_PlanPagoPeriodoAnio = T000V3_A432PlanPago_PlanPagoPeriodoAnio[0];
 				n432PlanPago_PlanPagoPeriodoAnio = T000V3_n432PlanPago_PlanPagoPeriodoAnio[0];
-				AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( (decimal)(A432PlanPago_PlanPagoPeriodoAnio), 4, 0));
+				AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( A432PlanPago_PlanPagoPeriodoAnio, 4, 0));
 				A433PlanPago_PlanPagoPeriodoMes = T000V3_A433PlanPago_PlanPagoPeriodoMes[0];
 				n433PlanPago_PlanPagoPeriodoMes = T000V3_n433PlanPago_PlanPagoPeriodoMes[0];
-				AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( (decimal)(A433PlanPago_PlanPagoPeriodoMes), 4, 0));
+				AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( A433PlanPago_PlanPagoPeriodoMes, 4, 0));
 				A434PlanPago_PlanPagoFechaDocumentado = T000V3_A434PlanPago_PlanPagoFechaDocumentado[0];
 				AssignAttri("", false, "A434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( A434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 3, "/", ":", " "));
 				A435PlanPago_PlanPagoIVA = T000V3_A435PlanPago_PlanPagoIVA[0];
 				AssignAttri("", false, "A435PlanPago_PlanPagoIVA", StringUtil.LTrimStr( A435PlanPago_PlanPagoIVA, 19, 4));
 				A343PlanPago_ContratanteId = T000V3_A343PlanPago_ContratanteId[0];
-				AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A343PlanPago_ContratanteId), 10, 0));
+				AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( A343PlanPago_ContratanteId, 10, 0));
 				A344PlanPago_EntidadFacturarId = T000V3_A344PlanPago_EntidadFacturarId[0];
 				n344PlanPago_EntidadFacturarId = T000V3_n344PlanPago_EntidadFacturarId[0];
-				AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( (decimal)(A344PlanPago_EntidadFacturarId), 10, 0));
+				AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( A344PlanPago_EntidadFacturarId, 10, 0));
 				A345PlanPago_DeudorId = T000V3_A345PlanPago_DeudorId[0];
 				n345PlanPago_DeudorId = T000V3_n345PlanPago_DeudorId[0];
-				AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( (decimal)(A345PlanPago_DeudorId), 10, 0));
+				AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( A345PlanPago_DeudorId, 10, 0));
 				A436PlanPago_PlanPagoUsuarioEdicion = T000V3_A436PlanPago_PlanPagoUsuarioEdicion[0];
 				n436PlanPago_PlanPagoUsuarioEdicion = T000V3_n436PlanPago_PlanPagoUsuarioEdicion[0];
 				AssignAttri("", false, "A436PlanPago_PlanPagoUsuarioEdicion", A436PlanPago_PlanPagoUsuarioEdicion);
 				A437PlanPago_PlanPagoUltimaModificacion = T000V3_A437PlanPago_PlanPagoUltimaModificacion[0];
 				AssignAttri("", false, "A437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( A437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 3, "/", ":", " "));
 				A438PlanPago_PlanPagoEsConsolidado = T000V3_A438PlanPago_PlanPagoEsConsolidado[0];
-				AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( (decimal)(A438PlanPago_PlanPagoEsConsolidado), 1, 0));
+				AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( A438PlanPago_PlanPagoEsConsolidado, 1, 0));
 				A439PlanPago_PlanPagoFolioRepactacion = T000V3_A439PlanPago_PlanPagoFolioRepactacion[0];
 				n439PlanPago_PlanPagoFolioRepactacion = T000V3_n439PlanPago_PlanPagoFolioRepactacion[0];
 				AssignAttri("", false, "A439PlanPago_PlanPagoFolioRepactacion", A439PlanPago_PlanPagoFolioRepactacion);
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 				if ( (pr_sc3.getStatus(4) != 101) && ( ( T000V6_A331PlanPago_PlanPagoId[0] > A331PlanPago_PlanPagoId ) ) )
 				{
 					A331PlanPago_PlanPagoId = T000V6_A331PlanPago_PlanPagoId[0];
-					AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+					AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 					RcdFound36 = 1;
 				}
 			}
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 				if ( (pr_sc3.getStatus(5) != 101) && ( ( T000V7_A331PlanPago_PlanPagoId[0] < A331PlanPago_PlanPagoId ) ) )
 				{
 					A331PlanPago_PlanPagoId = T000V7_A331PlanPago_PlanPagoId[0];
-					AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+					AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 					RcdFound36 = 1;
 				}
 			}
@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
 					if ( A331PlanPago_PlanPagoId != Z331PlanPago_PlanPagoId )
 					{
 						A331PlanPago_PlanPagoId = Z331PlanPago_PlanPagoId;
-						AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+						AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 						GX_msglist.addItem( context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "PLANPAGO_PLANPAGOID");
 						AnyError = 1;
 						GX_FocusControl = edtPlanPago_PlanPagoId_Internalname;
@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
 			if ( A331PlanPago_PlanPagoId != Z331PlanPago_PlanPagoId )
 			{
 				A331PlanPago_PlanPagoId = Z331PlanPago_PlanPagoId;
-				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 				GX_msglist.addItem( context.GetMessage( "GXM_getbeforedlt", ""), 1, "PLANPAGO_PLANPAGOID");
 				AnyError = 1;
 				GX_FocusControl = edtPlanPago_PlanPagoId_Internalname;
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			getEqualNoModal( ) ;
 			// A missing key is reported as an error, but the screen is left in INS mode from
 			// getEqualNoModal, ready for a new record.
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			ScanStart0V36( );
 			if ( RcdFound36 == 0 )
 			{
@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_previous( ) ;
 			if ( RcdFound36 == 0 )
 			{
@@ -442,7 +442,7 @@ namespace GeneXus.Programs {
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			move_next( ) ;
 			if ( RcdFound36 == 0 )
 			{
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
 		{
 			nKeyPressed = 2;
 			IsConfirmed = 0;
-			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+			AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
 			ScanStart0V36( );
 			if ( RcdFound36 == 0 )
 			{

@@ -41,27 +41,27 @@ namespace GeneXus.Programs
          send_integrity_footer_hashes( ) ;
 			// Keys and counts go out as integers with no decimals, left-trimmed. For example, an
 			// id of 42 formatted to 10 digits is sent as "42", not padded with spaces.
-			GxWebStd.gx_hidden_field( context, "Z331PlanPago_PlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z331PlanPago_PlanPagoId), 10, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z416PlanPago_PlanPagoCantidadCuotas), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z331PlanPago_PlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z331PlanPago_PlanPagoId, 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z416PlanPago_PlanPagoCantidadCuotas, 4, 0, ",", "")));
 			// Dates use a 10-character date part and an 8-character time part with "/" and ":"
 			// separators. This differs from the 3 passed to TToC when the visible A fields are
 			// assigned in InitializeNonKey0V36, so the hidden and visible forms of the same date
 			// need not match text-wise.
 			GxWebStd.gx_hidden_field( context, "Z417PlanPago_PlanPagoFecha", context.localUtil.TToC( Z417PlanPago_PlanPagoFecha, 10, 8, 0, 0, "/", ":", " "));
-			GxWebStd.gx_hidden_field( context, "Z418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z418PlanPago_PlanPagoDiaVencimientoMes), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( Z418PlanPago_PlanPagoDiaVencimientoMes, 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z419PlanPago_PlanPagoPrimerVencimiento", context.localUtil.TToC( Z419PlanPago_PlanPagoPrimerVencimiento, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z342PlanPago_FormaPagoPlanCodigo", Z342PlanPago_FormaPagoPlanCodigo);
 			// Money fields keep 4 decimals in 19 positions. For example, 1500.5 is sent as
 			// "1500.5000".
 			GxWebStd.gx_hidden_field( context, "Z420PlanPago_PlanPagoInteresTotal", StringUtil.LTrim( StringUtil.NToC( Z420PlanPago_PlanPagoInteresTotal, 19, 4, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z421PlanPago_PlanPagoMontoFinal", StringUtil.LTrim( StringUtil.NToC( Z421PlanPago_PlanPagoMontoFinal, 19, 4, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422PlanPago_PlanPagoEstado), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( Z422PlanPago_PlanPagoEstado, 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z341PlanPago_MonedaPlanPagoCodigo", Z341PlanPago_MonedaPlanPagoCodigo);
 			// This flag is written with a width of 1, so only single-digit values survive the
 			// round trip.
-			GxWebStd.gx_hidden_field( context, "Z423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z423PlanPago_PlanPagoDocumentado), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( Z423PlanPago_PlanPagoDocumentado, 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z424PlanPago_PlanPagoDocumentadoFolio", Z424PlanPago_PlanPagoDocumentadoFolio);
-			GxWebStd.gx_hidden_field( context, "Z425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z425PlanPago_PlanPagoEstadoAutorizacion), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( Z425PlanPago_PlanPagoEstadoAutorizacion, 4, 0, ",", "")));
 			// The interest rate uses a narrower width of 10 with 4 decimals, smaller than the 19
 			// used for amounts.
 			GxWebStd.gx_hidden_field( context, "Z426PlanPago_PlanPagoTasaInteres", StringUtil.LTrim( StringUtil.NToC( Z426PlanPago_PlanPagoTasaInteres, 10, 4, ",", "")));
@@ -69,17 +69,17 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z428PlanPago_PlanPagoFolio", Z428PlanPago_PlanPagoFolio);
 			GxWebStd.gx_hidden_field( context, "Z429PlanPago_PlanPagoVigenciaDesde", context.localUtil.TToC( Z429PlanPago_PlanPagoVigenciaDesde, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( Z430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 0, "/", ":", " "));
-			GxWebStd.gx_hidden_field( context, "Z431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z431PlanPago_PlanPagoAfectoExento), 4, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z432PlanPago_PlanPagoPeriodoAnio), 4, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z433PlanPago_PlanPagoPeriodoMes), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( Z431PlanPago_PlanPagoAfectoExento, 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( Z432PlanPago_PlanPagoPeriodoAnio, 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( Z433PlanPago_PlanPagoPeriodoMes, 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( Z434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z435PlanPago_PlanPagoIVA", StringUtil.LTrim( StringUtil.NToC( Z435PlanPago_PlanPagoIVA, 19, 4, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z343PlanPago_ContratanteId), 10, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z344PlanPago_EntidadFacturarId), 10, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "Z345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z345PlanPago_DeudorId), 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( Z343PlanPago_ContratanteId, 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( Z344PlanPago_EntidadFacturarId, 10, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( Z345PlanPago_DeudorId, 10, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z436PlanPago_PlanPagoUsuarioEdicion", Z436PlanPago_PlanPagoUsuarioEdicion);
 			GxWebStd.gx_hidden_field( context, "Z437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( Z437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 0, "/", ":", " "));
-			GxWebStd.gx_hidden_field( context, "Z438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z438PlanPago_PlanPagoEsConsolidado), 1, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( Z438PlanPago_PlanPagoEsConsolidado, 1, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z439PlanPago_PlanPagoFolioRepactacion", Z439PlanPago_PlanPagoFolioRepactacion);
 			// Time-of-day strings are right-trimmed rather than formatted, so trailing padding is
 			// not sent.
@@ -91,8 +91,8 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z445PlanPago_PlanPagoUsrCreacion", Z445PlanPago_PlanPagoUsrCreacion);
 			// IsConfirmed, IsModified and Mode carry the form state across the postback, alongside
 			// the original values above.
-			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
-			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( IsConfirmed, 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( IsModified, 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Mode", StringUtil.RTrim( Gx_mode));
 		}
 
@@ -186,11 +186,11 @@ namespace GeneXus.Programs
       protected void InitializeNonKey0V36( )
       {
          A416PlanPago_PlanPagoCantidadCuotas = 0;
-         AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A416PlanPago_PlanPagoCantidadCuotas), 4, 0));
+         AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( A416PlanPago_PlanPagoCantidadCuotas, 4, 0));
          A417PlanPago_PlanPagoFecha = DateTime.MinValue;
          AssignAttri("", false, "A417PlanPago_PlanPagoFecha", context.localUtil.TToC( A417PlanPago_PlanPagoFecha, 10, 8, 0, 3, "/", ":", " "));
          A418PlanPago_PlanPagoDiaVencimientoMes = 0;
-         AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A418PlanPago_PlanPagoDiaVencimientoMes), 4, 0));
+         AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A418PlanPago_PlanPagoDiaVencimientoMes, 4, 0));
          A419PlanPago_PlanPagoPrimerVencimiento = DateTime.MinValue;
          AssignAttri("", false, "A419PlanPago_PlanPagoPrimerVencimiento", context.localUtil.TToC( A419PlanPago_PlanPagoPrimerVencimiento, 10, 8, 0, 3, "/", ":", " "));
          // For nullable attributes, the n flag is set to false before AssignAttri and then
@@ -206,16 +206,16 @@ namespace GeneXus.Programs
          A421PlanPago_PlanPagoMontoFinal = 0;
          AssignAttri("", false, "A421PlanPago_PlanPagoMontoFinal", StringUtil.LTrimStr( A421PlanPago_PlanPagoMontoFinal, 19, 4));
          A422PlanPago_PlanPagoEstado = 0;
-         AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( (decimal)(A422PlanPago_PlanPagoEstado), 4, 0));
+         AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( A422PlanPago_PlanPagoEstado, 4, 0));
          // The currency code has no null flag, so its empty value is kept as a real empty string.
          A341PlanPago_MonedaPlanPagoCodigo = "";
          AssignAttri("", false, "A341PlanPago_MonedaPlanPagoCodigo", A341PlanPago_MonedaPlanPagoCodigo);
          A423PlanPago_PlanPagoDocumentado = 0;
-         AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( (decimal)(A423PlanPago_PlanPagoDocumentado), 1, 0));
+         AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( A423PlanPago_PlanPagoDocumentado, 1, 0));
          A424PlanPago_PlanPagoDocumentadoFolio = "";
          AssignAttri("", false, "A424PlanPago_PlanPagoDocumentadoFolio", A424PlanPago_PlanPagoDocumentadoFolio);
          A425PlanPago_PlanPagoEstadoAutorizacion = 0;
-         AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( (decimal)(A425PlanPago_PlanPagoEstadoAutorizacion), 4, 0));
+         AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( A425PlanPago_PlanPagoEstadoAutorizacion, 4, 0));
          A426PlanPago_PlanPagoTasaInteres = 0;
          AssignAttri("", false, "A426PlanPago_PlanPagoTasaInteres", StringUtil.LTrimStr( A426PlanPago_PlanPagoTasaInteres, 10, 4));
          A427PlanPago_PlanPagoMonto = 0;
@@ -227,14 +227,14 @@ namespace GeneXus.Programs
          A430PlanPago_PlanPagoVigenciaHasta = DateTime.MinValue;
          AssignAttri("", false, "A430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( A430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 3, "/", ":", " "));
          A431PlanPago_PlanPagoAfectoExento = 0;
-         AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( (decimal)(A431PlanPago_PlanPagoAfectoExento), 4, 0));
+         AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( A431PlanPago_PlanPagoAfectoExento, 4, 0));
          A432PlanPago_PlanPagoPeriodoAnio = 0;
          n432PlanPago_PlanPagoPeriodoAnio = false;
-         AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( (decimal)(A432PlanPago_PlanPagoPeriodoAnio), 4, 0));
+         AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( A432PlanPago_PlanPagoPeriodoAnio, 4, 0));
          n432PlanPago_PlanPagoPeriodoAnio = ((0==A432PlanPago_PlanPagoPeriodoAnio) ? true : false);
          A433PlanPago_PlanPagoPeriodoMes = 0;
          n433PlanPago_PlanPagoPeriodoMes = false;
-         AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( (decimal)(A433PlanPago_PlanPagoPeriodoMes), 4, 0));
+         AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( A433PlanPago_PlanPagoPeriodoMes, 4, 0));
          n433PlanPago_PlanPagoPeriodoMes = ((0==A433PlanPago_PlanPagoPeriodoMes) ? true : false);
          A434PlanPago_PlanPagoFechaDocumentado = DateTime.MinValue;
          AssignAttri("", false, "A434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( A434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 3, "/", ":", " "));
@@ -243,14 +243,14 @@ namespace GeneXus.Programs
          // Unlike the billing entity and debtor ids below, the contracting-party id has no null
          // flag, so 0 here is a value rather than null.
          A343PlanPago_ContratanteId = 0;
-         AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A343PlanPago_ContratanteId), 10, 0));
+         AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( A343PlanPago_ContratanteId, 10, 0));
          A344PlanPago_EntidadFacturarId = 0;
          n344PlanPago_EntidadFacturarId = false;
-         AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( (decimal)(A344PlanPago_EntidadFacturarId), 10, 0));
+         AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( A344PlanPago_EntidadFacturarId, 10, 0));
          n344PlanPago_EntidadFacturarId = ((0==A344PlanPago_EntidadFacturarId) ? true : false);
          A345PlanPago_DeudorId = 0;
          n345PlanPago_DeudorId = false;
-         AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( (decimal)(A345PlanPago_DeudorId), 10, 0));
+         AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( A345PlanPago_DeudorId, 10, 0));
          n345PlanPago_DeudorId = ((0==A345PlanPago_DeudorId) ? true : false);
          A436PlanPago_PlanPagoUsuarioEdicion = "";
          n436PlanPago_PlanPagoUsuarioEdicion = false;
@@ -259,7 +259,7 @@ namespace GeneXus.Programs
          A437PlanPago_PlanPagoUltimaModificacion = DateTime.MinValue;
          AssignAttri("", false, "A437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( A437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 3, "/", ":", " "));
          A438PlanPago_PlanPagoEsConsolidado = 0;
-         AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( (decimal)(A438PlanPago_PlanPagoEsConsolidado), 1, 0));
+         AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( A438PlanPago_PlanPagoEsConsolidado, 1, 0));
          A439PlanPago_PlanPagoFolioRepactacion = "";
          n439PlanPago_PlanPagoFolioRepactacion = false;
          AssignAttri("", false, "A439PlanPago_PlanPagoFolioRepactacion", A439PlanPago_PlanPagoFolioRepactacion);
@@ -291,9 +291,9 @@ namespace GeneXus.Programs
          // The Z originals are reset without AssignAttri, since they reach the client only as the
          // hidden fields written at form close.
          Z416PlanPago_PlanPagoCantidadCuotas = 0;
-         Z417PlanPago_PlanPagoFecha = (DateTime)(DateTime.MinValue);
+         Z417PlanPago_PlanPagoFecha = DateTime.MinValue;
          Z418PlanPago_PlanPagoDiaVencimientoMes = 0;
-         Z419PlanPago_PlanPagoPrimerVencimiento = (DateTime)(DateTime.MinValue);
+         Z419PlanPago_PlanPagoPrimerVencimiento = DateTime.MinValue;
          Z342PlanPago_FormaPagoPlanCodigo = "";
          Z420PlanPago_PlanPagoInteresTotal = 0;
          Z421PlanPago_PlanPagoMontoFinal = 0;
@@ -305,25 +305,25 @@ namespace GeneXus.Programs
          Z426PlanPago_PlanPagoTasaInteres = 0;
          Z427PlanPago_PlanPagoMonto = 0;
          Z428PlanPago_PlanPagoFolio = "";
-         Z429PlanPago_PlanPagoVigenciaDesde = (DateTime)(DateTime.MinValue);
-         Z430PlanPago_PlanPagoVigenciaHasta = (DateTime)(DateTime.MinValue);
+         Z429PlanPago_PlanPagoVigenciaDesde = DateTime.MinValue;
+         Z430PlanPago_PlanPagoVigenciaHasta = DateTime.MinValue;
          Z431PlanPago_PlanPagoAfectoExento = 0;
          Z432PlanPago_PlanPagoPeriodoAnio = 0;
          Z433PlanPago_PlanPagoPeriodoMes = 0;
-         Z434PlanPago_PlanPagoFechaDocumentado = (DateTime)(DateTime.MinValue);
+         Z434PlanPago_PlanPagoFechaDocumentado = DateTime.MinValue;
          Z435PlanPago_PlanPagoIVA = 0;
          Z343PlanPago_ContratanteId = 0;
          Z344PlanPago_EntidadFacturarId = 0;
          Z345PlanPago_DeudorId = 0;
          Z436PlanPago_PlanPagoUsuarioEdicion = "";
-         Z437PlanPago_PlanPagoUltimaModificacion = (DateTime)(DateTime.MinValue);
+         Z437PlanPago_PlanPagoUltimaModificacion = DateTime.MinValue;
          Z438PlanPago_PlanPagoEsConsolidado = 0;
          Z439PlanPago_PlanPagoFolioRepactacion = "";
          Z440PlanPago_DocumentarHra = "";
-         Z441PlanPago_DocumentarFch = (DateTime)(DateTime.MinValue);
+         Z441PlanPago_DocumentarFch = DateTime.MinValue;
          Z442PlanPago_DocumentarUsr = "";
          Z443PlanPago_PlanPagoHraCreacion = "";
-         Z444PlanPago_PlanPagoFchCreacion = (DateTime)(DateTime.MinValue);
+         Z444PlanPago_PlanPagoFchCreacion = DateTime.MinValue;
          Z445PlanPago_PlanPagoUsrCreacion = "";
       }
 
@@ -333,7 +333,7 @@ namespace GeneXus.Programs
       protected void InitAll0V36( )
       {
          A331PlanPago_PlanPagoId = 0;
-         AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+         AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
          InitializeNonKey0V36( ) ;
       }
 
@@ -360,7 +360,7 @@ namespace GeneXus.Programs
          while ( idxLst <= Form.Jscriptsrc.Count )
          {
             context.AddJavascriptSource(StringUtil.RTrim( Form.Jscriptsrc.Item(idxLst)), "?202451013302236", true, true);
-            idxLst = (int)(idxLst+1);
+            idxLst = idxLst+1;
          }
          // Output is turned off again only if it was off on entry. It is never turned off when it
          // was already on.

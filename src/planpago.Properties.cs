@@ -191,7 +191,7 @@ namespace GeneXus.Programs
          // Any pending confirmation is cleared whenever the key changes, and the cleared value is
          // also sent to the client.
          IsConfirmed = 0 ;
-         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
+         AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( IsConfirmed, 4, 0));
          getEqualNoModal( ) ;
          // Focus goes to the installment count, the first field after the key.
          GX_FocusControl = edtPlanPago_PlanPagoCantidadCuotas_Internalname ;
@@ -239,24 +239,24 @@ namespace GeneXus.Programs
          dynload_actions( ) ;
          // Whole numbers are formatted with length 4 and no decimals, then left-trimmed so no
          // padding reaches the client. For example, 12 installments is sent as "12".
-         AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A416PlanPago_PlanPagoCantidadCuotas), 4, 0, ".", "")));
+         AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( A416PlanPago_PlanPagoCantidadCuotas, 4, 0, ".", "")));
          // Date-times are written as a 10-character date and an 8-character time, with "/" between
          // date parts, ":" between time parts and a space between date and time. The same format
          // is used for every date field here and for its Z copy.
          AssignAttri("", false, "A417PlanPago_PlanPagoFecha", context.localUtil.TToC( A417PlanPago_PlanPagoFecha, 10, 8, 0, 3, "/", ":", " "));
-         AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A418PlanPago_PlanPagoDiaVencimientoMes), 4, 0, ".", "")));
+         AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( A418PlanPago_PlanPagoDiaVencimientoMes, 4, 0, ".", "")));
          AssignAttri("", false, "A419PlanPago_PlanPagoPrimerVencimiento", context.localUtil.TToC( A419PlanPago_PlanPagoPrimerVencimiento, 10, 8, 0, 3, "/", ":", " "));
          AssignAttri("", false, "A342PlanPago_FormaPagoPlanCodigo", A342PlanPago_FormaPagoPlanCodigo);
          // Money amounts use length 19 with 4 decimals and "." as the separator. For example,
          // 1500.5 is sent as "1500.5000" once the leading padding is trimmed.
          AssignAttri("", false, "A420PlanPago_PlanPagoInteresTotal", StringUtil.LTrim( StringUtil.NToC( A420PlanPago_PlanPagoInteresTotal, 19, 4, ".", "")));
          AssignAttri("", false, "A421PlanPago_PlanPagoMontoFinal", StringUtil.LTrim( StringUtil.NToC( A421PlanPago_PlanPagoMontoFinal, 19, 4, ".", "")));
-         AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(A422PlanPago_PlanPagoEstado), 4, 0, ".", "")));
+         AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( A422PlanPago_PlanPagoEstado, 4, 0, ".", "")));
          AssignAttri("", false, "A341PlanPago_MonedaPlanPagoCodigo", A341PlanPago_MonedaPlanPagoCodigo);
          // The documented flag has length 1, so only a single digit fits.
-         AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( (decimal)(A423PlanPago_PlanPagoDocumentado), 1, 0, ".", "")));
+         AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( A423PlanPago_PlanPagoDocumentado, 1, 0, ".", "")));
          AssignAttri("", false, "A424PlanPago_PlanPagoDocumentadoFolio", A424PlanPago_PlanPagoDocumentadoFolio);
-         AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( (decimal)(A425PlanPago_PlanPagoEstadoAutorizacion), 4, 0, ".", "")));
+         AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( A425PlanPago_PlanPagoEstadoAutorizacion, 4, 0, ".", "")));
          // The interest rate uses length 10 with 4 decimals, which is narrower than the money
          // fields. For example, 2.75 is sent as "2.7500".
          AssignAttri("", false, "A426PlanPago_PlanPagoTasaInteres", StringUtil.LTrim( StringUtil.NToC( A426PlanPago_PlanPagoTasaInteres, 10, 4, ".", "")));
@@ -264,18 +264,18 @@ namespace GeneXus.Programs
          AssignAttri("", false, "A428PlanPago_PlanPagoFolio", A428PlanPago_PlanPagoFolio);
          AssignAttri("", false, "A429PlanPago_PlanPagoVigenciaDesde", context.localUtil.TToC( A429PlanPago_PlanPagoVigenciaDesde, 10, 8, 0, 3, "/", ":", " "));
          AssignAttri("", false, "A430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( A430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 3, "/", ":", " "));
-         AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( (decimal)(A431PlanPago_PlanPagoAfectoExento), 4, 0, ".", "")));
-         AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(A432PlanPago_PlanPagoPeriodoAnio), 4, 0, ".", "")));
-         AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(A433PlanPago_PlanPagoPeriodoMes), 4, 0, ".", "")));
+         AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( A431PlanPago_PlanPagoAfectoExento, 4, 0, ".", "")));
+         AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( A432PlanPago_PlanPagoPeriodoAnio, 4, 0, ".", "")));
+         AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( A433PlanPago_PlanPagoPeriodoMes, 4, 0, ".", "")));
          AssignAttri("", false, "A434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( A434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 3, "/", ":", " "));
          AssignAttri("", false, "A435PlanPago_PlanPagoIVA", StringUtil.LTrim( StringUtil.NToC( A435PlanPago_PlanPagoIVA, 19, 4, ".", "")));
          // Party ids use length 10 with no decimals, the same width as the plan key.
-         AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A343PlanPago_ContratanteId), 10, 0, ".", "")));
-         AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A344PlanPago_EntidadFacturarId), 10, 0, ".", "")));
-         AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(A345PlanPago_DeudorId), 10, 0, ".", "")));
+         AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( A343PlanPago_ContratanteId, 10, 0, ".", "")));
+         AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( A344PlanPago_EntidadFacturarId, 10, 0, ".", "")));
+         AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( A345PlanPago_DeudorId, 10, 0, ".", "")));
          AssignAttri("", false, "A436PlanPago_PlanPagoUsuarioEdicion", A436PlanPago_PlanPagoUsuarioEdicion);
          AssignAttri("", false, "A437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( A437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 3, "/", ":", " "));
-         AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( (decimal)(A438PlanPago_PlanPagoEsConsolidado), 1, 0, ".", "")));
+         AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( A438PlanPago_PlanPagoEsConsolidado, 1, 0, ".", "")));
          AssignAttri("", false, "A439PlanPago_PlanPagoFolioRepactacion", A439PlanPago_PlanPagoFolioRepactacion);
          // The time-text fields are right-trimmed rather than formatted, because they are already
          // strings.
@@ -290,35 +290,35 @@ namespace GeneXus.Programs
          AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
          // Each Z field is sent as a hidden input next to its A value, in the same format. A Z
          // value and its A value can then be compared as text when the form comes back.
-         GxWebStd.gx_hidden_field( context, "Z331PlanPago_PlanPagoId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z331PlanPago_PlanPagoId), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z416PlanPago_PlanPagoCantidadCuotas), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z331PlanPago_PlanPagoId", StringUtil.LTrim( StringUtil.NToC( Z331PlanPago_PlanPagoId, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrim( StringUtil.NToC( Z416PlanPago_PlanPagoCantidadCuotas, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z417PlanPago_PlanPagoFecha", context.localUtil.TToC( Z417PlanPago_PlanPagoFecha, 10, 8, 0, 3, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z418PlanPago_PlanPagoDiaVencimientoMes), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrim( StringUtil.NToC( Z418PlanPago_PlanPagoDiaVencimientoMes, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z419PlanPago_PlanPagoPrimerVencimiento", context.localUtil.TToC( Z419PlanPago_PlanPagoPrimerVencimiento, 10, 8, 0, 3, "/", ":", " "));
          GxWebStd.gx_hidden_field( context, "Z342PlanPago_FormaPagoPlanCodigo", Z342PlanPago_FormaPagoPlanCodigo);
          GxWebStd.gx_hidden_field( context, "Z420PlanPago_PlanPagoInteresTotal", StringUtil.LTrim( StringUtil.NToC( Z420PlanPago_PlanPagoInteresTotal, 19, 4, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z421PlanPago_PlanPagoMontoFinal", StringUtil.LTrim( StringUtil.NToC( Z421PlanPago_PlanPagoMontoFinal, 19, 4, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z422PlanPago_PlanPagoEstado), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z422PlanPago_PlanPagoEstado", StringUtil.LTrim( StringUtil.NToC( Z422PlanPago_PlanPagoEstado, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z341PlanPago_MonedaPlanPagoCodigo", Z341PlanPago_MonedaPlanPagoCodigo);
-         GxWebStd.gx_hidden_field( context, "Z423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z423PlanPago_PlanPagoDocumentado), 1, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z423PlanPago_PlanPagoDocumentado", StringUtil.LTrim( StringUtil.NToC( Z423PlanPago_PlanPagoDocumentado, 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z424PlanPago_PlanPagoDocumentadoFolio", Z424PlanPago_PlanPagoDocumentadoFolio);
-         GxWebStd.gx_hidden_field( context, "Z425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z425PlanPago_PlanPagoEstadoAutorizacion), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrim( StringUtil.NToC( Z425PlanPago_PlanPagoEstadoAutorizacion, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z426PlanPago_PlanPagoTasaInteres", StringUtil.LTrim( StringUtil.NToC( Z426PlanPago_PlanPagoTasaInteres, 10, 4, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z427PlanPago_PlanPagoMonto", StringUtil.LTrim( StringUtil.NToC( Z427PlanPago_PlanPagoMonto, 19, 4, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z428PlanPago_PlanPagoFolio", Z428PlanPago_PlanPagoFolio);
          GxWebStd.gx_hidden_field( context, "Z429PlanPago_PlanPagoVigenciaDesde", context.localUtil.TToC( Z429PlanPago_PlanPagoVigenciaDesde, 10, 8, 0, 3, "/", ":", " "));
          GxWebStd.gx_hidden_field( context, "Z430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( Z430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 3, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z431PlanPago_PlanPagoAfectoExento), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z432PlanPago_PlanPagoPeriodoAnio), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z433PlanPago_PlanPagoPeriodoMes), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z431PlanPago_PlanPagoAfectoExento", StringUtil.LTrim( StringUtil.NToC( Z431PlanPago_PlanPagoAfectoExento, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrim( StringUtil.NToC( Z432PlanPago_PlanPagoPeriodoAnio, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrim( StringUtil.NToC( Z433PlanPago_PlanPagoPeriodoMes, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( Z434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 3, "/", ":", " "));
          GxWebStd.gx_hidden_field( context, "Z435PlanPago_PlanPagoIVA", StringUtil.LTrim( StringUtil.NToC( Z435PlanPago_PlanPagoIVA, 19, 4, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z343PlanPago_ContratanteId), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z344PlanPago_EntidadFacturarId), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z345PlanPago_DeudorId), 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z343PlanPago_ContratanteId", StringUtil.LTrim( StringUtil.NToC( Z343PlanPago_ContratanteId, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z344PlanPago_EntidadFacturarId", StringUtil.LTrim( StringUtil.NToC( Z344PlanPago_EntidadFacturarId, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z345PlanPago_DeudorId", StringUtil.LTrim( StringUtil.NToC( Z345PlanPago_DeudorId, 10, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z436PlanPago_PlanPagoUsuarioEdicion", Z436PlanPago_PlanPagoUsuarioEdicion);
          GxWebStd.gx_hidden_field( context, "Z437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( Z437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 3, "/", ":", " "));
-         GxWebStd.gx_hidden_field( context, "Z438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z438PlanPago_PlanPagoEsConsolidado), 1, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z438PlanPago_PlanPagoEsConsolidado", StringUtil.LTrim( StringUtil.NToC( Z438PlanPago_PlanPagoEsConsolidado, 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z439PlanPago_PlanPagoFolioRepactacion", Z439PlanPago_PlanPagoFolioRepactacion);
          GxWebStd.gx_hidden_field( context, "Z440PlanPago_DocumentarHra", StringUtil.RTrim( Z440PlanPago_DocumentarHra));
          GxWebStd.gx_hidden_field( context, "Z441PlanPago_DocumentarFch", context.localUtil.TToC( Z441PlanPago_DocumentarFch, 10, 8, 0, 3, "/", ":", " "));
@@ -328,8 +328,8 @@ namespace GeneXus.Programs
          GxWebStd.gx_hidden_field( context, "Z445PlanPago_PlanPagoUsrCreacion", Z445PlanPago_PlanPagoUsrCreacion);
          // The delete and enter button states are sent after the field values, so the client gets
          // whatever the key load set them to.
-         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
-         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
+         AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_delete_Enabled, 5, 0), true);
+         AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( bttBtn_enter_Enabled, 5, 0), true);
          // This closes the hidden section and must stay last, after all hidden fields have been
          // written.
          SendCloseFormHiddens( ) ;

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 							A331PlanPago_PlanPagoId = T000V8_A331PlanPago_PlanPagoId[0] ;
 							// The key is sent to the form as text with up to 10 digits and no
 							// decimals, e.g. 1234 becomes "1234".
-							AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+							AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 							pr_sc3.close(6);
 							// The PLANPAGO table is flagged as changed in the smart cache after
 							// every write: insert, update and delete.
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
 			{
 				RcdFound36 = 1 ;
 				A331PlanPago_PlanPagoId = T000V13_A331PlanPago_PlanPagoId[0] ;
-				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
 			{
 				RcdFound36 = 1 ;
 				A331PlanPago_PlanPagoId = T000V13_A331PlanPago_PlanPagoId[0] ;
-				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+				AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
 			}
 		}
 
@@ -340,77 +340,77 @@ namespace GeneXus.Programs {
 		protected void DisableAttributes0V36( )
 		{
 			edtPlanPago_PlanPagoId_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoId_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoId_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoId_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoCantidadCuotas_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoCantidadCuotas_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoCantidadCuotas_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoCantidadCuotas_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoFecha_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoFecha_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoFecha_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoFecha_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoFecha_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoDiaVencimientoMes_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoDiaVencimientoMes_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoDiaVencimientoMes_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoDiaVencimientoMes_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoDiaVencimientoMes_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoPrimerVencimiento_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoPrimerVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoPrimerVencimiento_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoPrimerVencimiento_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoPrimerVencimiento_Enabled, 5, 0), true);
 			edtPlanPago_FormaPagoPlanCodigo_Enabled = 0;
-			AssignProp("", false, edtPlanPago_FormaPagoPlanCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_FormaPagoPlanCodigo_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_FormaPagoPlanCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_FormaPagoPlanCodigo_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoInteresTotal_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoInteresTotal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoInteresTotal_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoInteresTotal_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoInteresTotal_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoMontoFinal_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoMontoFinal_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoMontoFinal_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoMontoFinal_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoMontoFinal_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoEstado_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoEstado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoEstado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoEstado_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoEstado_Enabled, 5, 0), true);
 			edtPlanPago_MonedaPlanPagoCodigo_Enabled = 0;
-			AssignProp("", false, edtPlanPago_MonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_MonedaPlanPagoCodigo_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_MonedaPlanPagoCodigo_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_MonedaPlanPagoCodigo_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoDocumentado_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoDocumentado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoDocumentado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoDocumentado_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoDocumentado_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoDocumentadoFolio_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoDocumentadoFolio_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoDocumentadoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoDocumentadoFolio_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoEstadoAutorizacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoEstadoAutorizacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoEstadoAutorizacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoEstadoAutorizacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoEstadoAutorizacion_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoTasaInteres_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoTasaInteres_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoTasaInteres_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoTasaInteres_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoTasaInteres_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoMonto_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoMonto_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoMonto_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoMonto_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoFolio_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoFolio_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoFolio_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoFolio_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoVigenciaDesde_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoVigenciaDesde_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoVigenciaDesde_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoVigenciaDesde_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoVigenciaHasta_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoVigenciaHasta_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoVigenciaHasta_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoVigenciaHasta_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoAfectoExento_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoAfectoExento_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoAfectoExento_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoAfectoExento_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoAfectoExento_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoPeriodoAnio_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoPeriodoAnio_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoPeriodoAnio_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoPeriodoAnio_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoPeriodoAnio_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoPeriodoMes_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoPeriodoMes_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoPeriodoMes_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoPeriodoMes_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoPeriodoMes_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoFechaDocumentado_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoFechaDocumentado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoFechaDocumentado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoFechaDocumentado_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoFechaDocumentado_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoIVA_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoIVA_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoIVA_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoIVA_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoIVA_Enabled, 5, 0), true);
 			edtPlanPago_ContratanteId_Enabled = 0;
-			AssignProp("", false, edtPlanPago_ContratanteId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_ContratanteId_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_ContratanteId_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_ContratanteId_Enabled, 5, 0), true);
 			edtPlanPago_EntidadFacturarId_Enabled = 0;
-			AssignProp("", false, edtPlanPago_EntidadFacturarId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_EntidadFacturarId_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_EntidadFacturarId_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_EntidadFacturarId_Enabled, 5, 0), true);
 			edtPlanPago_DeudorId_Enabled = 0;
-			AssignProp("", false, edtPlanPago_DeudorId_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_DeudorId_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_DeudorId_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_DeudorId_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoUsuarioEdicion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoUsuarioEdicion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoUsuarioEdicion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoUsuarioEdicion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoUsuarioEdicion_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoUltimaModificacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoUltimaModificacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoUltimaModificacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoUltimaModificacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoUltimaModificacion_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoEsConsolidado_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoEsConsolidado_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoEsConsolidado_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoEsConsolidado_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoEsConsolidado_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoFolioRepactacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoFolioRepactacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoFolioRepactacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoFolioRepactacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoFolioRepactacion_Enabled, 5, 0), true);
 			edtPlanPago_DocumentarHra_Enabled = 0;
-			AssignProp("", false, edtPlanPago_DocumentarHra_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_DocumentarHra_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_DocumentarHra_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_DocumentarHra_Enabled, 5, 0), true);
 			edtPlanPago_DocumentarFch_Enabled = 0;
-			AssignProp("", false, edtPlanPago_DocumentarFch_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_DocumentarFch_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_DocumentarFch_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_DocumentarFch_Enabled, 5, 0), true);
 			edtPlanPago_DocumentarUsr_Enabled = 0;
-			AssignProp("", false, edtPlanPago_DocumentarUsr_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_DocumentarUsr_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_DocumentarUsr_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_DocumentarUsr_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoHraCreacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoHraCreacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoHraCreacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoHraCreacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoHraCreacion_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoFchCreacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoFchCreacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoFchCreacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoFchCreacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoFchCreacion_Enabled, 5, 0), true);
 			edtPlanPago_PlanPagoUsrCreacion_Enabled = 0;
-			AssignProp("", false, edtPlanPago_PlanPagoUsrCreacion_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPlanPago_PlanPagoUsrCreacion_Enabled), 5, 0), true);
+			AssignProp("", false, edtPlanPago_PlanPagoUsrCreacion_Internalname, "Enabled", StringUtil.LTrimStr( edtPlanPago_PlanPagoUsrCreacion_Enabled, 5, 0), true);
 		}
 
 		protected void send_integrity_lvl_hashes0V36( )

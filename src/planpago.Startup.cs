@@ -103,7 +103,7 @@ namespace GeneXus.Programs
             // compares it to a range, and out-of-range input adds a message, sets AnyError and
             // wbErr, moves the focus and resets the value. Processing does not stop at the first
             // failure, so every field is checked and all messages are collected in one pass.
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOID");
                AnyError = 1;
@@ -115,7 +115,7 @@ namespace GeneXus.Programs
                // The rejected input is replaced with 0 rather than kept. The form therefore
                // redisplays 0 instead of the text the user typed.
                A331PlanPago_PlanPagoId = 0;
-               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
             }
             else
             {
@@ -123,12 +123,12 @@ namespace GeneXus.Programs
                // the check must keep the same separators. The cast to long drops any fraction
                // toward zero: 12.9 becomes 12.
                A331PlanPago_PlanPagoId = (long)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoId_Internalname), ",", "."));
-               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
             }
             // 9999 matches the four-digit width used by LTrimStr below and fits in a short, whose
             // maximum is 32767. The same bound applies to the due day, status, authorization
             // status, the AfectoExento field, and the period year and month.
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoCantidadCuotas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoCantidadCuotas_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoCantidadCuotas_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoCantidadCuotas_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOCANTIDADCUOTAS");
                AnyError = 1;
@@ -136,14 +136,14 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A416PlanPago_PlanPagoCantidadCuotas = 0;
-               AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A416PlanPago_PlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( A416PlanPago_PlanPagoCantidadCuotas, 4, 0));
             }
             else
             {
                // A posted fraction passes the range check but is cut by the short cast, so 3.7
                // installments becomes 3.
                A416PlanPago_PlanPagoCantidadCuotas = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoCantidadCuotas_Internalname), ",", "."));
-               AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( (decimal)(A416PlanPago_PlanPagoCantidadCuotas), 4, 0));
+               AssignAttri("", false, "A416PlanPago_PlanPagoCantidadCuotas", StringUtil.LTrimStr( A416PlanPago_PlanPagoCantidadCuotas, 4, 0));
             }
             // VCDateTime returns 0 when the posted text is not a valid date-time. Only then is the
             // field reset to DateTime.MinValue; otherwise CToT parses it. The same check guards
@@ -166,7 +166,7 @@ namespace GeneXus.Programs
                A417PlanPago_PlanPagoFecha = context.localUtil.CToT( cgiGet( edtPlanPago_PlanPagoFecha_Internalname));
                AssignAttri("", false, "A417PlanPago_PlanPagoFecha", context.localUtil.TToC( A417PlanPago_PlanPagoFecha, 10, 8, 0, 3, "/", ":", " "));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDiaVencimientoMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDiaVencimientoMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDiaVencimientoMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDiaVencimientoMes_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGODIAVENCIMIENTOMES");
                AnyError = 1;
@@ -174,12 +174,12 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A418PlanPago_PlanPagoDiaVencimientoMes = 0;
-               AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A418PlanPago_PlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A418PlanPago_PlanPagoDiaVencimientoMes, 4, 0));
             }
             else
             {
                A418PlanPago_PlanPagoDiaVencimientoMes = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDiaVencimientoMes_Internalname), ",", "."));
-               AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( (decimal)(A418PlanPago_PlanPagoDiaVencimientoMes), 4, 0));
+               AssignAttri("", false, "A418PlanPago_PlanPagoDiaVencimientoMes", StringUtil.LTrimStr( A418PlanPago_PlanPagoDiaVencimientoMes, 4, 0));
             }
             if ( context.localUtil.VCDateTime( cgiGet( edtPlanPago_PlanPagoPrimerVencimiento_Internalname), 2, 0) == 0 )
             {
@@ -205,14 +205,14 @@ namespace GeneXus.Programs
             // The bound is 999999999999999999 / 10000 = 99999999999999.9999, which allows 14
             // integer digits and 4 decimals. This matches LTrimStr(…, 19, 4): 14 + 1 point + 4 =
             // 19 characters. Interest total, final amount, amount and IVA share this bound.
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoInteresTotal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoInteresTotal_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L/ (decimal) (10000) )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoInteresTotal_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoInteresTotal_Internalname), ",", ".") > 999999999999999999L/ (decimal) (10000)) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOINTERESTOTAL");
                AnyError = 1;
                GX_FocusControl = edtPlanPago_PlanPagoInteresTotal_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A420PlanPago_PlanPagoInteresTotal = (decimal)(0);
+               A420PlanPago_PlanPagoInteresTotal = 0;
                AssignAttri("", false, "A420PlanPago_PlanPagoInteresTotal", StringUtil.LTrimStr( A420PlanPago_PlanPagoInteresTotal, 19, 4));
             }
             else
@@ -221,14 +221,14 @@ namespace GeneXus.Programs
                A420PlanPago_PlanPagoInteresTotal = context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoInteresTotal_Internalname), ",", ".");
                AssignAttri("", false, "A420PlanPago_PlanPagoInteresTotal", StringUtil.LTrimStr( A420PlanPago_PlanPagoInteresTotal, 19, 4));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMontoFinal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMontoFinal_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L/ (decimal) (10000) )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMontoFinal_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMontoFinal_Internalname), ",", ".") > 999999999999999999L/ (decimal) (10000)) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOMONTOFINAL");
                AnyError = 1;
                GX_FocusControl = edtPlanPago_PlanPagoMontoFinal_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A421PlanPago_PlanPagoMontoFinal = (decimal)(0);
+               A421PlanPago_PlanPagoMontoFinal = 0;
                AssignAttri("", false, "A421PlanPago_PlanPagoMontoFinal", StringUtil.LTrimStr( A421PlanPago_PlanPagoMontoFinal, 19, 4));
             }
             else
@@ -236,7 +236,7 @@ namespace GeneXus.Programs
                A421PlanPago_PlanPagoMontoFinal = context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMontoFinal_Internalname), ",", ".");
                AssignAttri("", false, "A421PlanPago_PlanPagoMontoFinal", StringUtil.LTrimStr( A421PlanPago_PlanPagoMontoFinal, 19, 4));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstado_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstado_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstado_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstado_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOESTADO");
                AnyError = 1;
@@ -244,12 +244,12 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A422PlanPago_PlanPagoEstado = 0;
-               AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( (decimal)(A422PlanPago_PlanPagoEstado), 4, 0));
+               AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( A422PlanPago_PlanPagoEstado, 4, 0));
             }
             else
             {
                A422PlanPago_PlanPagoEstado = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstado_Internalname), ",", "."));
-               AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( (decimal)(A422PlanPago_PlanPagoEstado), 4, 0));
+               AssignAttri("", false, "A422PlanPago_PlanPagoEstado", StringUtil.LTrimStr( A422PlanPago_PlanPagoEstado, 4, 0));
             }
             // The currency code, the Documentado folio and the folio are copied without any null
             // flag or check. An empty posted value stays an empty string.
@@ -257,7 +257,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "A341PlanPago_MonedaPlanPagoCodigo", A341PlanPago_MonedaPlanPagoCodigo);
             // This field accepts only 0 to 9 and is echoed through Str with width 1. The same
             // applies to EsConsolidado. A value of 10 is rejected rather than truncated.
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDocumentado_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDocumentado_Internalname), ",", ".") > Convert.ToDecimal( 9 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDocumentado_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDocumentado_Internalname), ",", ".") > 9) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGODOCUMENTADO");
                AnyError = 1;
@@ -265,16 +265,16 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A423PlanPago_PlanPagoDocumentado = 0;
-               AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( (decimal)(A423PlanPago_PlanPagoDocumentado), 1, 0));
+               AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( A423PlanPago_PlanPagoDocumentado, 1, 0));
             }
             else
             {
                A423PlanPago_PlanPagoDocumentado = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoDocumentado_Internalname), ",", "."));
-               AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( (decimal)(A423PlanPago_PlanPagoDocumentado), 1, 0));
+               AssignAttri("", false, "A423PlanPago_PlanPagoDocumentado", StringUtil.Str( A423PlanPago_PlanPagoDocumentado, 1, 0));
             }
             A424PlanPago_PlanPagoDocumentadoFolio = cgiGet( edtPlanPago_PlanPagoDocumentadoFolio_Internalname);
             AssignAttri("", false, "A424PlanPago_PlanPagoDocumentadoFolio", A424PlanPago_PlanPagoDocumentadoFolio);
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstadoAutorizacion_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstadoAutorizacion_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstadoAutorizacion_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstadoAutorizacion_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOESTADOAUTORIZACION");
                AnyError = 1;
@@ -282,24 +282,24 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A425PlanPago_PlanPagoEstadoAutorizacion = 0;
-               AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( (decimal)(A425PlanPago_PlanPagoEstadoAutorizacion), 4, 0));
+               AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( A425PlanPago_PlanPagoEstadoAutorizacion, 4, 0));
             }
             else
             {
                A425PlanPago_PlanPagoEstadoAutorizacion = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEstadoAutorizacion_Internalname), ",", "."));
-               AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( (decimal)(A425PlanPago_PlanPagoEstadoAutorizacion), 4, 0));
+               AssignAttri("", false, "A425PlanPago_PlanPagoEstadoAutorizacion", StringUtil.LTrimStr( A425PlanPago_PlanPagoEstadoAutorizacion, 4, 0));
             }
             // The rate bound is 999999999 / 10000 = 99999.9999, which allows 5 integer digits and
             // 4 decimals and matches LTrimStr(…, 10, 4). Note that it uses an int literal, unlike
             // the long literals used for the amounts.
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoTasaInteres_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoTasaInteres_Internalname), ",", ".") > Convert.ToDecimal( 999999999/ (decimal) (10000) )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoTasaInteres_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoTasaInteres_Internalname), ",", ".") > 999999999/ (decimal) (10000)) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOTASAINTERES");
                AnyError = 1;
                GX_FocusControl = edtPlanPago_PlanPagoTasaInteres_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A426PlanPago_PlanPagoTasaInteres = (decimal)(0);
+               A426PlanPago_PlanPagoTasaInteres = 0;
                AssignAttri("", false, "A426PlanPago_PlanPagoTasaInteres", StringUtil.LTrimStr( A426PlanPago_PlanPagoTasaInteres, 10, 4));
             }
             else
@@ -307,14 +307,14 @@ namespace GeneXus.Programs
                A426PlanPago_PlanPagoTasaInteres = context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoTasaInteres_Internalname), ",", ".");
                AssignAttri("", false, "A426PlanPago_PlanPagoTasaInteres", StringUtil.LTrimStr( A426PlanPago_PlanPagoTasaInteres, 10, 4));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMonto_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMonto_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L/ (decimal) (10000) )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMonto_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoMonto_Internalname), ",", ".") > 999999999999999999L/ (decimal) (10000)) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOMONTO");
                AnyError = 1;
                GX_FocusControl = edtPlanPago_PlanPagoMonto_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A427PlanPago_PlanPagoMonto = (decimal)(0);
+               A427PlanPago_PlanPagoMonto = 0;
                AssignAttri("", false, "A427PlanPago_PlanPagoMonto", StringUtil.LTrimStr( A427PlanPago_PlanPagoMonto, 19, 4));
             }
             else
@@ -354,7 +354,7 @@ namespace GeneXus.Programs
                A430PlanPago_PlanPagoVigenciaHasta = context.localUtil.CToT( cgiGet( edtPlanPago_PlanPagoVigenciaHasta_Internalname));
                AssignAttri("", false, "A430PlanPago_PlanPagoVigenciaHasta", context.localUtil.TToC( A430PlanPago_PlanPagoVigenciaHasta, 10, 8, 0, 3, "/", ":", " "));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoAfectoExento_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoAfectoExento_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoAfectoExento_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoAfectoExento_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOAFECTOEXENTO");
                AnyError = 1;
@@ -362,14 +362,14 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A431PlanPago_PlanPagoAfectoExento = 0;
-               AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( (decimal)(A431PlanPago_PlanPagoAfectoExento), 4, 0));
+               AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( A431PlanPago_PlanPagoAfectoExento, 4, 0));
             }
             else
             {
                A431PlanPago_PlanPagoAfectoExento = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoAfectoExento_Internalname), ",", "."));
-               AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( (decimal)(A431PlanPago_PlanPagoAfectoExento), 4, 0));
+               AssignAttri("", false, "A431PlanPago_PlanPagoAfectoExento", StringUtil.LTrimStr( A431PlanPago_PlanPagoAfectoExento, 4, 0));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoAnio_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoAnio_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoAnio_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoAnio_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOPERIODOANIO");
                AnyError = 1;
@@ -381,18 +381,18 @@ namespace GeneXus.Programs
                // below. Zero, including the 0 left by a rejected entry, therefore ends up stored
                // as null.
                n432PlanPago_PlanPagoPeriodoAnio = false;
-               AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( (decimal)(A432PlanPago_PlanPagoPeriodoAnio), 4, 0));
+               AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( A432PlanPago_PlanPagoPeriodoAnio, 4, 0));
             }
             else
             {
                A432PlanPago_PlanPagoPeriodoAnio = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoAnio_Internalname), ",", "."));
                n432PlanPago_PlanPagoPeriodoAnio = false;
-               AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( (decimal)(A432PlanPago_PlanPagoPeriodoAnio), 4, 0));
+               AssignAttri("", false, "A432PlanPago_PlanPagoPeriodoAnio", StringUtil.LTrimStr( A432PlanPago_PlanPagoPeriodoAnio, 4, 0));
             }
             // A year of 0 is treated as null. A genuine year 0 cannot be told apart from "not
             // given".
             n432PlanPago_PlanPagoPeriodoAnio = (bool)(((A432PlanPago_PlanPagoPeriodoAnio==0) ? true : false));
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOPERIODOMES");
                AnyError = 1;
@@ -401,13 +401,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A433PlanPago_PlanPagoPeriodoMes = 0;
                n433PlanPago_PlanPagoPeriodoMes = false;
-               AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( (decimal)(A433PlanPago_PlanPagoPeriodoMes), 4, 0));
+               AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( A433PlanPago_PlanPagoPeriodoMes, 4, 0));
             }
             else
             {
                A433PlanPago_PlanPagoPeriodoMes = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", "."));
                n433PlanPago_PlanPagoPeriodoMes = false;
-               AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( (decimal)(A433PlanPago_PlanPagoPeriodoMes), 4, 0));
+               AssignAttri("", false, "A433PlanPago_PlanPagoPeriodoMes", StringUtil.LTrimStr( A433PlanPago_PlanPagoPeriodoMes, 4, 0));
             }
             // The same applies to the month: 0, whether posted or produced by a rejection, is
             // treated as null.
@@ -427,14 +427,14 @@ namespace GeneXus.Programs
                A434PlanPago_PlanPagoFechaDocumentado = context.localUtil.CToT( cgiGet( edtPlanPago_PlanPagoFechaDocumentado_Internalname));
                AssignAttri("", false, "A434PlanPago_PlanPagoFechaDocumentado", context.localUtil.TToC( A434PlanPago_PlanPagoFechaDocumentado, 10, 8, 0, 3, "/", ":", " "));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoIVA_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoIVA_Internalname), ",", ".") > Convert.ToDecimal( 999999999999999999L/ (decimal) (10000) )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoIVA_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoIVA_Internalname), ",", ".") > 999999999999999999L/ (decimal) (10000)) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOIVA");
                AnyError = 1;
                GX_FocusControl = edtPlanPago_PlanPagoIVA_Internalname;
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
-               A435PlanPago_PlanPagoIVA = (decimal)(0);
+               A435PlanPago_PlanPagoIVA = 0;
                AssignAttri("", false, "A435PlanPago_PlanPagoIVA", StringUtil.LTrimStr( A435PlanPago_PlanPagoIVA, 19, 4));
             }
             else
@@ -442,7 +442,7 @@ namespace GeneXus.Programs
                A435PlanPago_PlanPagoIVA = context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoIVA_Internalname), ",", ".");
                AssignAttri("", false, "A435PlanPago_PlanPagoIVA", StringUtil.LTrimStr( A435PlanPago_PlanPagoIVA, 19, 4));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_ContratanteId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_ContratanteId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_ContratanteId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_ContratanteId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_CONTRATANTEID");
                AnyError = 1;
@@ -450,14 +450,14 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A343PlanPago_ContratanteId = 0;
-               AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A343PlanPago_ContratanteId), 10, 0));
+               AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( A343PlanPago_ContratanteId, 10, 0));
             }
             else
             {
                A343PlanPago_ContratanteId = (long)(context.localUtil.CToN( cgiGet( edtPlanPago_ContratanteId_Internalname), ",", "."));
-               AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( (decimal)(A343PlanPago_ContratanteId), 10, 0));
+               AssignAttri("", false, "A343PlanPago_ContratanteId", StringUtil.LTrimStr( A343PlanPago_ContratanteId, 10, 0));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_EntidadFacturarId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_EntidadFacturarId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_EntidadFacturarId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_EntidadFacturarId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_ENTIDADFACTURARID");
                AnyError = 1;
@@ -468,18 +468,18 @@ namespace GeneXus.Programs
                // The billing entity id follows the same flow: it is cleared, then recomputed below
                // so that id 0 means null. The debtor id follows the same rule.
                n344PlanPago_EntidadFacturarId = false;
-               AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( (decimal)(A344PlanPago_EntidadFacturarId), 10, 0));
+               AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( A344PlanPago_EntidadFacturarId, 10, 0));
             }
             else
             {
                A344PlanPago_EntidadFacturarId = (long)(context.localUtil.CToN( cgiGet( edtPlanPago_EntidadFacturarId_Internalname), ",", "."));
                n344PlanPago_EntidadFacturarId = false;
-               AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( (decimal)(A344PlanPago_EntidadFacturarId), 10, 0));
+               AssignAttri("", false, "A344PlanPago_EntidadFacturarId", StringUtil.LTrimStr( A344PlanPago_EntidadFacturarId, 10, 0));
             }
             // 0 is treated as "no billing entity", so a reset caused by a bad entry also leaves
             // the plan with no billing entity.
             n344PlanPago_EntidadFacturarId = ((0==A344PlanPago_EntidadFacturarId) ? true : false);
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") > Convert.ToDecimal( 9999999999L )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_DEUDORID");
                AnyError = 1;
@@ -488,13 +488,13 @@ namespace GeneXus.Programs
                wbErr = true;
                A345PlanPago_DeudorId = 0;
                n345PlanPago_DeudorId = false;
-               AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( (decimal)(A345PlanPago_DeudorId), 10, 0));
+               AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( A345PlanPago_DeudorId, 10, 0));
             }
             else
             {
                A345PlanPago_DeudorId = (long)(context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", "."));
                n345PlanPago_DeudorId = false;
-               AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( (decimal)(A345PlanPago_DeudorId), 10, 0));
+               AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( A345PlanPago_DeudorId, 10, 0));
             }
             // 0 is treated as "no debtor", and that includes the reset after a rejected value.
             n345PlanPago_DeudorId = ((0==A345PlanPago_DeudorId) ? true : false);
@@ -519,7 +519,7 @@ namespace GeneXus.Programs
                A437PlanPago_PlanPagoUltimaModificacion = context.localUtil.CToT( cgiGet( edtPlanPago_PlanPagoUltimaModificacion_Internalname));
                AssignAttri("", false, "A437PlanPago_PlanPagoUltimaModificacion", context.localUtil.TToC( A437PlanPago_PlanPagoUltimaModificacion, 10, 8, 0, 3, "/", ":", " "));
             }
-            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEsConsolidado_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEsConsolidado_Internalname), ",", ".") > Convert.ToDecimal( 9 )) )
+            if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEsConsolidado_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEsConsolidado_Internalname), ",", ".") > 9) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOESCONSOLIDADO");
                AnyError = 1;
@@ -527,12 +527,12 @@ namespace GeneXus.Programs
                AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                wbErr = true;
                A438PlanPago_PlanPagoEsConsolidado = 0;
-               AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( (decimal)(A438PlanPago_PlanPagoEsConsolidado), 1, 0));
+               AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( A438PlanPago_PlanPagoEsConsolidado, 1, 0));
             }
             else
             {
                A438PlanPago_PlanPagoEsConsolidado = (short)(context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoEsConsolidado_Internalname), ",", "."));
-               AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( (decimal)(A438PlanPago_PlanPagoEsConsolidado), 1, 0));
+               AssignAttri("", false, "A438PlanPago_PlanPagoEsConsolidado", StringUtil.Str( A438PlanPago_PlanPagoEsConsolidado, 1, 0));
             }
             A439PlanPago_PlanPagoFolioRepactacion = cgiGet( edtPlanPago_PlanPagoFolioRepactacion_Internalname);
             n439PlanPago_PlanPagoFolioRepactacion = false;
@@ -618,7 +618,7 @@ namespace GeneXus.Programs
                // and cast to long. A non-numeric or missing parameter leaves whatever Val returns
                // for that text.
                A331PlanPago_PlanPagoId = (long)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( (decimal)(A331PlanPago_PlanPagoId), 10, 0));
+               AssignAttri("", false, "A331PlanPago_PlanPagoId", StringUtil.LTrimStr( A331PlanPago_PlanPagoId, 10, 0));
                // The record is looked up by A331 as set above, so the id must be assigned before
                // this call.
                getEqualNoModal( ) ;
