@@ -42,7 +42,7 @@ namespace GeneXus.Programs
             // A342 has not been read from the form yet, so this flag reflects whatever A342 held
             // before the postback. It is recomputed after the field is read, and that later value
             // is the one that holds.
-            n342PlanPago_FormaPagoPlanCodigo = ((String.IsNullOrEmpty(StringUtil.RTrim( A342PlanPago_FormaPagoPlanCodigo))) ? true : false);
+            n342PlanPago_FormaPagoPlanCodigo = String.IsNullOrEmpty(StringUtil.RTrim( A342PlanPago_FormaPagoPlanCodigo));
             Z420PlanPago_PlanPagoInteresTotal = context.localUtil.CToN( cgiGet( "Z420PlanPago_PlanPagoInteresTotal"), ",", ".");
             Z421PlanPago_PlanPagoMontoFinal = context.localUtil.CToN( cgiGet( "Z421PlanPago_PlanPagoMontoFinal"), ",", ".");
             Z422PlanPago_PlanPagoEstado = (short)(context.localUtil.CToN( cgiGet( "Z422PlanPago_PlanPagoEstado"), ",", "."));
@@ -60,40 +60,40 @@ namespace GeneXus.Programs
             // A432 and A433 are still unread here, so these null flags come from their prior
             // values. Both flags are set again once the posted year and month have been
             // range-checked.
-            n432PlanPago_PlanPagoPeriodoAnio = (bool)(((A432PlanPago_PlanPagoPeriodoAnio==0) ? true : false));
+            n432PlanPago_PlanPagoPeriodoAnio = (A432PlanPago_PlanPagoPeriodoAnio==0);
             Z433PlanPago_PlanPagoPeriodoMes = (short)(context.localUtil.CToN( cgiGet( "Z433PlanPago_PlanPagoPeriodoMes"), ",", "."));
-            n433PlanPago_PlanPagoPeriodoMes = (bool)(((A433PlanPago_PlanPagoPeriodoMes==0) ? true : false));
+            n433PlanPago_PlanPagoPeriodoMes = (A433PlanPago_PlanPagoPeriodoMes==0);
             Z434PlanPago_PlanPagoFechaDocumentado = context.localUtil.CToT( cgiGet( "Z434PlanPago_PlanPagoFechaDocumentado"), 0);
             Z435PlanPago_PlanPagoIVA = context.localUtil.CToN( cgiGet( "Z435PlanPago_PlanPagoIVA"), ",", ".");
             Z343PlanPago_ContratanteId = (long)(context.localUtil.CToN( cgiGet( "Z343PlanPago_ContratanteId"), ",", "."));
             Z344PlanPago_EntidadFacturarId = (long)(context.localUtil.CToN( cgiGet( "Z344PlanPago_EntidadFacturarId"), ",", "."));
             // A344 and A345 are still unread at this point, so these flags follow their previous
             // values. After the posted ids are parsed, zero is again taken to mean null.
-            n344PlanPago_EntidadFacturarId = ((0==A344PlanPago_EntidadFacturarId) ? true : false);
+            n344PlanPago_EntidadFacturarId = (0==A344PlanPago_EntidadFacturarId);
             Z345PlanPago_DeudorId = (long)(context.localUtil.CToN( cgiGet( "Z345PlanPago_DeudorId"), ",", "."));
-            n345PlanPago_DeudorId = ((0==A345PlanPago_DeudorId) ? true : false);
+            n345PlanPago_DeudorId = (0==A345PlanPago_DeudorId);
             Z436PlanPago_PlanPagoUsuarioEdicion = cgiGet( "Z436PlanPago_PlanPagoUsuarioEdicion");
             // Each string flag computed in this block reads an A field that is filled later, so it
             // holds only until that field's own read recomputes it.
-            n436PlanPago_PlanPagoUsuarioEdicion = ((String.IsNullOrEmpty(StringUtil.RTrim( A436PlanPago_PlanPagoUsuarioEdicion))) ? true : false);
+            n436PlanPago_PlanPagoUsuarioEdicion = String.IsNullOrEmpty(StringUtil.RTrim( A436PlanPago_PlanPagoUsuarioEdicion));
             Z437PlanPago_PlanPagoUltimaModificacion = context.localUtil.CToT( cgiGet( "Z437PlanPago_PlanPagoUltimaModificacion"), 0);
             Z438PlanPago_PlanPagoEsConsolidado = (short)(context.localUtil.CToN( cgiGet( "Z438PlanPago_PlanPagoEsConsolidado"), ",", "."));
             Z439PlanPago_PlanPagoFolioRepactacion = cgiGet( "Z439PlanPago_PlanPagoFolioRepactacion");
-            n439PlanPago_PlanPagoFolioRepactacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A439PlanPago_PlanPagoFolioRepactacion))) ? true : false);
+            n439PlanPago_PlanPagoFolioRepactacion = String.IsNullOrEmpty(StringUtil.RTrim( A439PlanPago_PlanPagoFolioRepactacion));
             Z440PlanPago_DocumentarHra = cgiGet( "Z440PlanPago_DocumentarHra");
-            n440PlanPago_DocumentarHra = ((String.IsNullOrEmpty(StringUtil.RTrim( A440PlanPago_DocumentarHra))) ? true : false);
+            n440PlanPago_DocumentarHra = String.IsNullOrEmpty(StringUtil.RTrim( A440PlanPago_DocumentarHra));
             Z441PlanPago_DocumentarFch = context.localUtil.CToT( cgiGet( "Z441PlanPago_DocumentarFch"), 0);
             // DateTime.MinValue stands for an empty date here. Until A441 and A444 are read below,
             // the flags reflect their earlier contents.
-            n441PlanPago_DocumentarFch = ((DateTime.MinValue==A441PlanPago_DocumentarFch) ? true : false);
+            n441PlanPago_DocumentarFch = (DateTime.MinValue==A441PlanPago_DocumentarFch);
             Z442PlanPago_DocumentarUsr = cgiGet( "Z442PlanPago_DocumentarUsr");
-            n442PlanPago_DocumentarUsr = ((String.IsNullOrEmpty(StringUtil.RTrim( A442PlanPago_DocumentarUsr))) ? true : false);
+            n442PlanPago_DocumentarUsr = String.IsNullOrEmpty(StringUtil.RTrim( A442PlanPago_DocumentarUsr));
             Z443PlanPago_PlanPagoHraCreacion = cgiGet( "Z443PlanPago_PlanPagoHraCreacion");
-            n443PlanPago_PlanPagoHraCreacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A443PlanPago_PlanPagoHraCreacion))) ? true : false);
+            n443PlanPago_PlanPagoHraCreacion = String.IsNullOrEmpty(StringUtil.RTrim( A443PlanPago_PlanPagoHraCreacion));
             Z444PlanPago_PlanPagoFchCreacion = context.localUtil.CToT( cgiGet( "Z444PlanPago_PlanPagoFchCreacion"), 0);
-            n444PlanPago_PlanPagoFchCreacion = ((DateTime.MinValue==A444PlanPago_PlanPagoFchCreacion) ? true : false);
+            n444PlanPago_PlanPagoFchCreacion = (DateTime.MinValue==A444PlanPago_PlanPagoFchCreacion);
             Z445PlanPago_PlanPagoUsrCreacion = cgiGet( "Z445PlanPago_PlanPagoUsrCreacion");
-            n445PlanPago_PlanPagoUsrCreacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A445PlanPago_PlanPagoUsrCreacion))) ? true : false);
+            n445PlanPago_PlanPagoUsrCreacion = String.IsNullOrEmpty(StringUtil.RTrim( A445PlanPago_PlanPagoUsrCreacion));
             // IsConfirmed, IsModified and Mode come straight from the posted form. Whatever mode
             // the client sends back becomes Gx_mode for the rest of this request.
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
@@ -201,7 +201,7 @@ namespace GeneXus.Programs
             A342PlanPago_FormaPagoPlanCodigo = cgiGet( edtPlanPago_FormaPagoPlanCodigo_Internalname);
             n342PlanPago_FormaPagoPlanCodigo = false;
             AssignAttri("", false, "A342PlanPago_FormaPagoPlanCodigo", A342PlanPago_FormaPagoPlanCodigo);
-            n342PlanPago_FormaPagoPlanCodigo = ((String.IsNullOrEmpty(StringUtil.RTrim( A342PlanPago_FormaPagoPlanCodigo))) ? true : false);
+            n342PlanPago_FormaPagoPlanCodigo = String.IsNullOrEmpty(StringUtil.RTrim( A342PlanPago_FormaPagoPlanCodigo));
             // The bound is 999999999999999999 / 10000 = 99999999999999.9999, which allows 14
             // integer digits and 4 decimals. This matches LTrimStr(…, 19, 4): 14 + 1 point + 4 =
             // 19 characters. Interest total, final amount, amount and IVA share this bound.
@@ -391,7 +391,7 @@ namespace GeneXus.Programs
             }
             // A year of 0 is treated as null. A genuine year 0 cannot be told apart from "not
             // given".
-            n432PlanPago_PlanPagoPeriodoAnio = (bool)(((A432PlanPago_PlanPagoPeriodoAnio==0) ? true : false));
+            n432PlanPago_PlanPagoPeriodoAnio = (A432PlanPago_PlanPagoPeriodoAnio==0);
             if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_PlanPagoPeriodoMes_Internalname), ",", ".") > 9999) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_PLANPAGOPERIODOMES");
@@ -411,7 +411,7 @@ namespace GeneXus.Programs
             }
             // The same applies to the month: 0, whether posted or produced by a rejection, is
             // treated as null.
-            n433PlanPago_PlanPagoPeriodoMes = (bool)(((A433PlanPago_PlanPagoPeriodoMes==0) ? true : false));
+            n433PlanPago_PlanPagoPeriodoMes = (A433PlanPago_PlanPagoPeriodoMes==0);
             if ( context.localUtil.VCDateTime( cgiGet( edtPlanPago_PlanPagoFechaDocumentado_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Plan Pago_Plan Pago Fecha Documentado"}), 1, "PLANPAGO_PLANPAGOFECHADOCUMENTADO");
@@ -478,7 +478,7 @@ namespace GeneXus.Programs
             }
             // 0 is treated as "no billing entity", so a reset caused by a bad entry also leaves
             // the plan with no billing entity.
-            n344PlanPago_EntidadFacturarId = ((0==A344PlanPago_EntidadFacturarId) ? true : false);
+            n344PlanPago_EntidadFacturarId = (0==A344PlanPago_EntidadFacturarId);
             if ( ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") < 0) || ( context.localUtil.CToN( cgiGet( edtPlanPago_DeudorId_Internalname), ",", ".") > 9999999999L) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PLANPAGO_DEUDORID");
@@ -497,13 +497,13 @@ namespace GeneXus.Programs
                AssignAttri("", false, "A345PlanPago_DeudorId", StringUtil.LTrimStr( A345PlanPago_DeudorId, 10, 0));
             }
             // 0 is treated as "no debtor", and that includes the reset after a rejected value.
-            n345PlanPago_DeudorId = ((0==A345PlanPago_DeudorId) ? true : false);
+            n345PlanPago_DeudorId = (0==A345PlanPago_DeudorId);
             // String audit and folio fields are taken as posted. Only their null flag is derived,
             // with trailing spaces trimmed before the emptiness test.
             A436PlanPago_PlanPagoUsuarioEdicion = cgiGet( edtPlanPago_PlanPagoUsuarioEdicion_Internalname);
             n436PlanPago_PlanPagoUsuarioEdicion = false;
             AssignAttri("", false, "A436PlanPago_PlanPagoUsuarioEdicion", A436PlanPago_PlanPagoUsuarioEdicion);
-            n436PlanPago_PlanPagoUsuarioEdicion = ((String.IsNullOrEmpty(StringUtil.RTrim( A436PlanPago_PlanPagoUsuarioEdicion))) ? true : false);
+            n436PlanPago_PlanPagoUsuarioEdicion = String.IsNullOrEmpty(StringUtil.RTrim( A436PlanPago_PlanPagoUsuarioEdicion));
             if ( context.localUtil.VCDateTime( cgiGet( edtPlanPago_PlanPagoUltimaModificacion_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Plan Pago_Plan Pago Ultima Modificacion"}), 1, "PLANPAGO_PLANPAGOULTIMAMODIFICACION");
@@ -537,11 +537,11 @@ namespace GeneXus.Programs
             A439PlanPago_PlanPagoFolioRepactacion = cgiGet( edtPlanPago_PlanPagoFolioRepactacion_Internalname);
             n439PlanPago_PlanPagoFolioRepactacion = false;
             AssignAttri("", false, "A439PlanPago_PlanPagoFolioRepactacion", A439PlanPago_PlanPagoFolioRepactacion);
-            n439PlanPago_PlanPagoFolioRepactacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A439PlanPago_PlanPagoFolioRepactacion))) ? true : false);
+            n439PlanPago_PlanPagoFolioRepactacion = String.IsNullOrEmpty(StringUtil.RTrim( A439PlanPago_PlanPagoFolioRepactacion));
             A440PlanPago_DocumentarHra = cgiGet( edtPlanPago_DocumentarHra_Internalname);
             n440PlanPago_DocumentarHra = false;
             AssignAttri("", false, "A440PlanPago_DocumentarHra", A440PlanPago_DocumentarHra);
-            n440PlanPago_DocumentarHra = ((String.IsNullOrEmpty(StringUtil.RTrim( A440PlanPago_DocumentarHra))) ? true : false);
+            n440PlanPago_DocumentarHra = String.IsNullOrEmpty(StringUtil.RTrim( A440PlanPago_DocumentarHra));
             if ( context.localUtil.VCDateTime( cgiGet( edtPlanPago_DocumentarFch_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Plan Pago_Documentar Fch"}), 1, "PLANPAGO_DOCUMENTARFCH");
@@ -562,15 +562,15 @@ namespace GeneXus.Programs
                AssignAttri("", false, "A441PlanPago_DocumentarFch", context.localUtil.TToC( A441PlanPago_DocumentarFch, 10, 8, 0, 3, "/", ":", " "));
             }
             // A date equal to DateTime.MinValue is treated as null.
-            n441PlanPago_DocumentarFch = ((DateTime.MinValue==A441PlanPago_DocumentarFch) ? true : false);
+            n441PlanPago_DocumentarFch = (DateTime.MinValue==A441PlanPago_DocumentarFch);
             A442PlanPago_DocumentarUsr = cgiGet( edtPlanPago_DocumentarUsr_Internalname);
             n442PlanPago_DocumentarUsr = false;
             AssignAttri("", false, "A442PlanPago_DocumentarUsr", A442PlanPago_DocumentarUsr);
-            n442PlanPago_DocumentarUsr = ((String.IsNullOrEmpty(StringUtil.RTrim( A442PlanPago_DocumentarUsr))) ? true : false);
+            n442PlanPago_DocumentarUsr = String.IsNullOrEmpty(StringUtil.RTrim( A442PlanPago_DocumentarUsr));
             A443PlanPago_PlanPagoHraCreacion = cgiGet( edtPlanPago_PlanPagoHraCreacion_Internalname);
             n443PlanPago_PlanPagoHraCreacion = false;
             AssignAttri("", false, "A443PlanPago_PlanPagoHraCreacion", A443PlanPago_PlanPagoHraCreacion);
-            n443PlanPago_PlanPagoHraCreacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A443PlanPago_PlanPagoHraCreacion))) ? true : false);
+            n443PlanPago_PlanPagoHraCreacion = String.IsNullOrEmpty(StringUtil.RTrim( A443PlanPago_PlanPagoHraCreacion));
             if ( context.localUtil.VCDateTime( cgiGet( edtPlanPago_PlanPagoFchCreacion_Internalname), 2, 0) == 0 )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_baddatetime", new   object[]  {"Plan Pago_Plan Pago Fch Creacion"}), 1, "PLANPAGO_PLANPAGOFCHCREACION");
@@ -590,11 +590,11 @@ namespace GeneXus.Programs
             }
             // The creation date follows the same rule: MinValue, posted or produced by a
             // rejection, is treated as null.
-            n444PlanPago_PlanPagoFchCreacion = ((DateTime.MinValue==A444PlanPago_PlanPagoFchCreacion) ? true : false);
+            n444PlanPago_PlanPagoFchCreacion = (DateTime.MinValue==A444PlanPago_PlanPagoFchCreacion);
             A445PlanPago_PlanPagoUsrCreacion = cgiGet( edtPlanPago_PlanPagoUsrCreacion_Internalname);
             n445PlanPago_PlanPagoUsrCreacion = false;
             AssignAttri("", false, "A445PlanPago_PlanPagoUsrCreacion", A445PlanPago_PlanPagoUsrCreacion);
-            n445PlanPago_PlanPagoUsrCreacion = ((String.IsNullOrEmpty(StringUtil.RTrim( A445PlanPago_PlanPagoUsrCreacion))) ? true : false);
+            n445PlanPago_PlanPagoUsrCreacion = String.IsNullOrEmpty(StringUtil.RTrim( A445PlanPago_PlanPagoUsrCreacion));
             // GXKey comes from the GX_SESSION_ID cookie, passed through Decrypt64 with the server
             // key. It is set before standaloneNotModal, which runs only after every posted field
             // has been read.
