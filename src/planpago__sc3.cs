@@ -417,7 +417,6 @@ namespace GeneXus.Programs {
 										IFieldSetter stmt ,
 										Object[] parms )
 		{
-			bool sIsNull;
 			switch ( cursor )
 			{
 				// Cases 0 to 5 take only the plan id as parameter 1.
@@ -448,8 +447,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
 					// FormaPagoPlanCodigo is nullable; its flag is at parms[4] and its value at
 					// parms[5].
-					sIsNull = (bool) parms[4];
-					if ( sIsNull )
+					if ( (bool) parms[4] )
 					{
 						stmt.setNull( 5 , SqlDbType.VarChar );
 					}
@@ -474,8 +472,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(18, (short)parms[18]);
 					// PlanPagoPeriodoAnio and PlanPagoPeriodoMes are both nullable, so the offset
 					// grows by one for each.
-					sIsNull = (bool) parms[19];
-					if ( sIsNull )
+					if ( (bool) parms[19] )
 					{
 						stmt.setNull( 19 , SqlDbType.SmallInt );
 					}
@@ -483,8 +480,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(19, (short)parms[20]);
 					}
-					sIsNull = (bool) parms[21];
-					if ( sIsNull )
+					if ( (bool) parms[21] )
 					{
 						stmt.setNull( 20 , SqlDbType.SmallInt );
 					}
@@ -497,8 +493,7 @@ namespace GeneXus.Programs {
 					// ContratanteId is always bound as a value, with no null flag, while
 					// EntidadFacturarId and DeudorId below may be null.
 					stmt.SetParameter(23, (long)parms[25]);
-					sIsNull = (bool) parms[26];
-					if ( sIsNull )
+					if ( (bool) parms[26] )
 					{
 						stmt.setNull( 24 , SqlDbType.Decimal );
 					}
@@ -506,8 +501,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(24, (long)parms[27]);
 					}
-					sIsNull = (bool) parms[28];
-					if ( sIsNull )
+					if ( (bool) parms[28] )
 					{
 						stmt.setNull( 25 , SqlDbType.Decimal );
 					}
@@ -515,8 +509,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(25, (long)parms[29]);
 					}
-					sIsNull = (bool) parms[30];
-					if ( sIsNull )
+					if ( (bool) parms[30] )
 					{
 						stmt.setNull( 26 , SqlDbType.VarChar );
 					}
@@ -527,8 +520,7 @@ namespace GeneXus.Programs {
 					// PlanPagoUltimaModificacion and PlanPagoEsConsolidado have no null flag.
 					stmt.SetParameterDatetime(27, (DateTime)parms[32]);
 					stmt.SetParameter(28, (short)parms[33]);
-					sIsNull = (bool) parms[34];
-					if ( sIsNull )
+					if ( (bool) parms[34] )
 					{
 						stmt.setNull( 29 , SqlDbType.VarChar );
 					}
@@ -538,8 +530,7 @@ namespace GeneXus.Programs {
 					}
 					// Parameters 30 to 35, the documenting and creation audit fields, are all
 					// nullable. This is why parms reaches index 47 for 35 parameters.
-					sIsNull = (bool) parms[36];
-					if ( sIsNull )
+					if ( (bool) parms[36] )
 					{
 						stmt.setNull( 30 , SqlDbType.Char );
 					}
@@ -547,8 +538,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(30, (string)parms[37]);
 					}
-					sIsNull = (bool) parms[38];
-					if ( sIsNull )
+					if ( (bool) parms[38] )
 					{
 						stmt.setNull( 31 , SqlDbType.DateTime );
 					}
@@ -556,8 +546,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameterDatetime(31, (DateTime)parms[39]);
 					}
-					sIsNull = (bool) parms[40];
-					if ( sIsNull )
+					if ( (bool) parms[40] )
 					{
 						stmt.setNull( 32 , SqlDbType.VarChar );
 					}
@@ -565,8 +554,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(32, (string)parms[41]);
 					}
-					sIsNull = (bool) parms[42];
-					if ( sIsNull )
+					if ( (bool) parms[42] )
 					{
 						stmt.setNull( 33 , SqlDbType.Char );
 					}
@@ -574,8 +562,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(33, (string)parms[43]);
 					}
-					sIsNull = (bool) parms[44];
-					if ( sIsNull )
+					if ( (bool) parms[44] )
 					{
 						stmt.setNull( 34 , SqlDbType.DateTime );
 					}
@@ -583,8 +570,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameterDatetime(34, (DateTime)parms[45]);
 					}
-					sIsNull = (bool) parms[46];
-					if ( sIsNull )
+					if ( (bool) parms[46] )
 					{
 						stmt.setNull( 35 , SqlDbType.VarChar );
 					}
@@ -600,8 +586,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
 					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					sIsNull = (bool) parms[4];
-					if ( sIsNull )
+					if ( (bool) parms[4] )
 					{
 						stmt.setNull( 5 , SqlDbType.VarChar );
 					}
@@ -622,8 +607,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameterDatetime(16, (DateTime)parms[16]);
 					stmt.SetParameterDatetime(17, (DateTime)parms[17]);
 					stmt.SetParameter(18, (short)parms[18]);
-					sIsNull = (bool) parms[19];
-					if ( sIsNull )
+					if ( (bool) parms[19] )
 					{
 						stmt.setNull( 19 , SqlDbType.SmallInt );
 					}
@@ -631,8 +615,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(19, (short)parms[20]);
 					}
-					sIsNull = (bool) parms[21];
-					if ( sIsNull )
+					if ( (bool) parms[21] )
 					{
 						stmt.setNull( 20 , SqlDbType.SmallInt );
 					}
@@ -643,8 +626,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameterDatetime(21, (DateTime)parms[23]);
 					stmt.SetParameter(22, (decimal)parms[24]);
 					stmt.SetParameter(23, (long)parms[25]);
-					sIsNull = (bool) parms[26];
-					if ( sIsNull )
+					if ( (bool) parms[26] )
 					{
 						stmt.setNull( 24 , SqlDbType.Decimal );
 					}
@@ -652,8 +634,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(24, (long)parms[27]);
 					}
-					sIsNull = (bool) parms[28];
-					if ( sIsNull )
+					if ( (bool) parms[28] )
 					{
 						stmt.setNull( 25 , SqlDbType.Decimal );
 					}
@@ -661,8 +642,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(25, (long)parms[29]);
 					}
-					sIsNull = (bool) parms[30];
-					if ( sIsNull )
+					if ( (bool) parms[30] )
 					{
 						stmt.setNull( 26 , SqlDbType.VarChar );
 					}
@@ -672,8 +652,7 @@ namespace GeneXus.Programs {
 					}
 					stmt.SetParameterDatetime(27, (DateTime)parms[32]);
 					stmt.SetParameter(28, (short)parms[33]);
-					sIsNull = (bool) parms[34];
-					if ( sIsNull )
+					if ( (bool) parms[34] )
 					{
 						stmt.setNull( 29 , SqlDbType.VarChar );
 					}
@@ -681,8 +660,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(29, (string)parms[35]);
 					}
-					sIsNull = (bool) parms[36];
-					if ( sIsNull )
+					if ( (bool) parms[36] )
 					{
 						stmt.setNull( 30 , SqlDbType.Char );
 					}
@@ -690,8 +668,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(30, (string)parms[37]);
 					}
-					sIsNull = (bool) parms[38];
-					if ( sIsNull )
+					if ( (bool) parms[38] )
 					{
 						stmt.setNull( 31 , SqlDbType.DateTime );
 					}
@@ -699,8 +676,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameterDatetime(31, (DateTime)parms[39]);
 					}
-					sIsNull = (bool) parms[40];
-					if ( sIsNull )
+					if ( (bool) parms[40] )
 					{
 						stmt.setNull( 32 , SqlDbType.VarChar );
 					}
@@ -708,8 +684,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(32, (string)parms[41]);
 					}
-					sIsNull = (bool) parms[42];
-					if ( sIsNull )
+					if ( (bool) parms[42] )
 					{
 						stmt.setNull( 33 , SqlDbType.Char );
 					}
@@ -717,8 +692,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(33, (string)parms[43]);
 					}
-					sIsNull = (bool) parms[44];
-					if ( sIsNull )
+					if ( (bool) parms[44] )
 					{
 						stmt.setNull( 34 , SqlDbType.DateTime );
 					}
@@ -726,8 +700,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameterDatetime(34, (DateTime)parms[45]);
 					}
-					sIsNull = (bool) parms[46];
-					if ( sIsNull )
+					if ( (bool) parms[46] )
 					{
 						stmt.setNull( 35 , SqlDbType.VarChar );
 					}
