@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 						{
 							pr_sc3.execute(6, new Object[] {A416PlanPago_PlanPagoCantidadCuotas, A417PlanPago_PlanPagoFecha, A418PlanPago_PlanPagoDiaVencimientoMes, A419PlanPago_PlanPagoPrimerVencimiento, n342PlanPago_FormaPagoPlanCodigo, A342PlanPago_FormaPagoPlanCodigo, A420PlanPago_PlanPagoInteresTotal, A421PlanPago_PlanPagoMontoFinal, A422PlanPago_PlanPagoEstado, A341PlanPago_MonedaPlanPagoCodigo, A423PlanPago_PlanPagoDocumentado, A424PlanPago_PlanPagoDocumentadoFolio, A425PlanPago_PlanPagoEstadoAutorizacion, A426PlanPago_PlanPagoTasaInteres, A427PlanPago_PlanPagoMonto, A428PlanPago_PlanPagoFolio, A429PlanPago_PlanPagoVigenciaDesde, A430PlanPago_PlanPagoVigenciaHasta, A431PlanPago_PlanPagoAfectoExento, n432PlanPago_PlanPagoPeriodoAnio, A432PlanPago_PlanPagoPeriodoAnio, n433PlanPago_PlanPagoPeriodoMes, A433PlanPago_PlanPagoPeriodoMes, A434PlanPago_PlanPagoFechaDocumentado, A435PlanPago_PlanPagoIVA, A343PlanPago_ContratanteId, n344PlanPago_EntidadFacturarId, A344PlanPago_EntidadFacturarId, n345PlanPago_DeudorId, A345PlanPago_DeudorId, n436PlanPago_PlanPagoUsuarioEdicion, A436PlanPago_PlanPagoUsuarioEdicion, A437PlanPago_PlanPagoUltimaModificacion, A438PlanPago_PlanPagoEsConsolidado, n439PlanPago_PlanPagoFolioRepactacion, A439PlanPago_PlanPagoFolioRepactacion, n440PlanPago_DocumentarHra, A440PlanPago_DocumentarHra, n441PlanPago_DocumentarFch, A441PlanPago_DocumentarFch, n442PlanPago_DocumentarUsr, A442PlanPago_DocumentarUsr, n443PlanPago_PlanPagoHraCreacion, A443PlanPago_PlanPagoHraCreacion, n444PlanPago_PlanPagoFchCreacion, A444PlanPago_PlanPagoFchCreacion, n445PlanPago_PlanPagoUsrCreacion, A445PlanPago_PlanPagoUsrCreacion});
 							// The new PlanPagoId comes back from the insert statement itself. It
-							// is read from the result buffer before cursor 6 is closed at 48.
+							// is read from the result buffer before cursor 6 is closed below.
 							A331PlanPago_PlanPagoId = T000V8_A331PlanPago_PlanPagoId[0] ;
 							// The key is sent to the form as text with up to 10 digits and no
 							// decimals, e.g. 1234 becomes "1234".
@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					// When the concurrency check fails during an insert, Load0V36 runs instead of
-					// the insert steps. EndLevel0V36 still follows at 70.
+					// the insert steps. EndLevel0V36 still follows.
 					Load0V36( ) ;
 				}
 				// EndLevel0V36 runs whenever validation passed, so every path past that point ends
@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
 							}
 							else
 							{
-								// Any earlier error on this path, including the lock at 96, also
+								// Any earlier error on this path, including the lock above, also
 								// adds the generic unexpected-error message.
 								GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
 								AnyError = 1 ;
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 			if ( AnyError == 0 )
 			{
 				// The referencing-record checks run before AfterConfirm0V36. Any block they raise
-				// is seen at 141, so the delete at 146 never runs.
+				// sets AnyError, so the delete below never runs.
 				OnDeleteControls0V36( ) ;
 				AfterConfirm0V36( ) ;
 				if ( AnyError == 0 )
@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 				}
 			}
 			// EndLevel0V36 runs in DLT mode so IsIns() is false and cursor 0 is closed. Afterwards
-			// the mode chosen at 157 or 163 is restored.
+			// the mode chosen above is restored.
 			sMode36 = Gx_mode;
 			Gx_mode = "DLT";
 			AssignAttri("", false, "Gx_mode", Gx_mode);
@@ -433,7 +433,7 @@ namespace GeneXus.Programs {
 		public override void RenderHtmlOpenForm( )
 		{
 			// The title is written even on SPA requests by turning output on just for it and off
-			// again at 398.
+			// again after it.
 			if ( context.isSpaRequest( ) )
 			{
 				enableOutput();

@@ -15,9 +15,9 @@ namespace GeneXus.Programs {
 	{
 		/// <summary>
 		/// Builds a new set of cursor objects on each call, but all of them share the static
-		/// definitions. Slots 7 and 8 are UpdateCursors because the insert and update return no
-		/// rows to read. Every other slot is a ForEachCursor, including slot 8's delete neighbour
-		/// at slot 9's index, which is the first referencing-row check.
+		/// definitions. Slots 7 and 8 are UpdateCursors because the update and delete return no
+		/// rows to read. Every other slot is a ForEachCursor, including the insert at slot 6, which
+		/// answers the new id.
 		/// </summary>
 		public ICursor[] getCursors()
 		{
